@@ -1,0 +1,19 @@
+using FennoRel.Conversation.ServiceModel.DTO;
+using ServiceStack;
+using ServiceStack.Web;
+
+namespace FennoRel.Conversation.ServiceModel.Requests
+{
+    /// <summary>
+    /// The RefType segment is optional; the shorter route leaves it null.
+    /// </summary>
+    [ApiAttribute("Get latest conversation comment")]
+    [Route("/conversation/{Id}/{RefType}/last", "GET")]
+    [Route("/conversation/{Id}/last", "GET")]
+    public class ConversationLatestRequest : IReturn<ConversationsLatestCommentDTO>
+    {
+        public int Id { get; set; }
+
+        public int? RefType { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using ServiceStack;
+using ServiceStack.Web;
+using FennoRel.Conversation.ServiceModel.DTO;
+
+namespace FennoRel.Conversation.ServiceModel.Requests
+{
+    /// <summary>
+    /// Carries no filters; every conversation is returned.
+    /// </summary>
+    [ApiAttribute("Get a list of all conversations")]
+    [RouteAttribute("/conversation/conversations", "GET")]
+    public class ConversationsRequest : IReturn<List<ConversationDTO>>
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using ServiceStack;
+using ServiceStack.DataAnnotations;
+using ServiceStack.Web;
+using System.Collections.Generic;
+
+namespace FennoRel.Conversation.ServiceModel.Requests
+{
+    /// <summary>
+    /// Null or empty ConversationIds leaves the selection to the current user's subscriptions.
+    /// </summary>
+    [ApiAttribute("Get all comments the current user is subscribed to")]
+    [Route("/conversation/comments", Verbs = "GET")]
+    public class GetConversationCommentsRequest : IReturnVoid
+    {
+        public List<int> ConversationIds { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using ServiceStack.DataAnnotations;
+
+namespace FennoRel.PersonalExpense.ServiceModel.DTO.MileageEntry 
+{
+	[Alias("EmployeeAdresses")]
+	public class MileageEmployeeAdressesDTO
+	{
+		[PrimaryKey]
+		public int EmployeeId { get; set; }
+		public string EmployeeName { get; set; }
+		public string HomeAddress { get; set; }
+		public string OfficeAddress { get; set; }
+	}
+}

@@ -1,0 +1,12 @@
+using ServiceStack.ServiceHost;
+
+namespace FennoRel.PersonalExpense.ServiceModel.Request.ExpenseEntry {
+    /// <summary>
+    /// The list request has no fields, so this fixed route carries no query or path values.
+    /// </summary>
+    [RouteAttribute("/personalexpense/expenseentry/Activities")]
+    public class ActivitiesRequest : IReturn<FennoRel.PersonalExpense.ServiceModel.DTO.ExpenseEntry.ActivityDTO>, IReturn {
+        public ActivitiesRequest() {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using ServiceStack.ServiceHost;
+
+namespace FennoRel.PersonalExpense.ServiceModel.Request.ExpenseEntry {
+    [RouteAttribute("/personalexpense/expenseentry/Activity/{Id}")]
+    public class ActivityRequest : IReturn<FennoRel.PersonalExpense.ServiceModel.DTO.ExpenseEntry.ActivityDTO>, IReturn {
+        /// <summary>
+        /// Bound from the {Id} route segment, so the property name must match the placeholder.
+        /// </summary>
+        public int Id { get; set; }
+
+        public ActivityRequest() {
+        }
+    }
+}

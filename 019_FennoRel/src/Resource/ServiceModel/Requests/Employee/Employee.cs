@@ -1,0 +1,28 @@
+using System;
+using ServiceStack;
+using ServiceStack.DataAnnotations;
+using FennoRel.Resource.ServiceModel.DTO;
+
+namespace FennoRel.Resource.ServiceModel.Requests.Employee
+{
+    /// <summary>
+    /// The id is nullable so initials alone can identify the resource.
+    /// </summary>
+    [Route("/resource/employee/{ResourceId}", "GET")]
+    public class EmployeeRequest : IReturn<ResourceDTO>
+    {
+        public Int32? ResourceId { get; set; }
+
+        public String ResourceInitials { get; set; }
+    }
+
+
+    /// <summary>
+    /// Declares a single ResourceDTO as its return type although the route is plural.
+    /// </summary>
+    [Route("/resource/employees", Verbs = "GET")]
+    public class EmployeesRequest : IReturn<ResourceDTO>
+    {
+        public int CompanyId { get; set; }
+    }
+}

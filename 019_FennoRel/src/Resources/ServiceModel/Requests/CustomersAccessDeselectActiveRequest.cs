@@ -1,0 +1,19 @@
+using ServiceStack;
+
+
+namespace FennoRel.Resources.ServiceModel.Requests
+{
+    /// <summary>
+    /// Same user-id contract; the Active suffix is the only difference from the NonActive deselect
+    /// route.
+    /// </summary>
+    [Route("/Resource/{Id}/Customers/Access/Deselect/Active", "POST", Summary = "DeSelect all customers for current User")]
+    public class CustomersAccessDeselectActiveRequest : IReturn<bool>
+    {
+        /// <summary>
+        /// Id of the user to whom we will stop access
+        /// </summary>
+        [ApiMember(IsRequired = true, DataType = "int", Name = "Id")]
+        public int Id { get; set; }
+    }
+}
