@@ -1,5 +1,4 @@
 using ServiceStack.DataAnnotations;
-using ServiceStack.Model;
 
 namespace FennoRel.Dashboard.ServiceModel.DTOs
 {

@@ -1,7 +1,7 @@
 namespace FennoRel.Documents.ServiceModel.Requests
 {
     using DTO;
-    using ServiceStack.ServiceHost;
+    using ServiceStack;
 
     /// <summary>
     /// A unique id is looked up together with its storage provider, so both query values are

@@ -2,7 +2,7 @@ namespace FennoRel.Documents.ServiceModel.Requests
 {
     using System.Collections.Generic;
     using DTO;
-    using ServiceStack.ServiceHost;
+    using ServiceStack;
     
     /// <summary>
     /// Answers with every document found at the path, so the result may be empty or hold several

@@ -1,6 +1,6 @@
 namespace FennoRel.Task.ServiceModel.Requests
 {
-    using ServiceStack.ServiceHost;
+    using ServiceStack;
     using System.Collections.Generic;
     using FennoRel.Task.ServiceModel.DTO;
 

@@ -1,5 +1,5 @@
 using ServiceStack.DataAnnotations;
-using ServiceStack.ServiceHost;
+using ServiceStack;
 using System;
 
 namespace FennoRel.PersonalExpense.ServiceModel.DTO.TimeEntry

@@ -1,4 +1,4 @@
-using ServiceStack.ServiceHost;
+using ServiceStack;
 
 namespace FennoRel.PersonalExpense.ServiceModel.Request.ExpenseEntry {
     [RouteAttribute("/personalexpense/expenseentry/Activity/{Id}")]

@@ -1,5 +1,4 @@
-using ServiceStack.ServiceHost;
-using ServiceStack.ServiceInterface;
+using ServiceStack;
 using FennoRel.PersonalExpense.ServiceModel.DTO.ExpenseEntry;
 
 namespace FennoRel.PersonalExpense.ServiceModel.Request.ExpenseEntry

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Web;
-using ServiceStack.ServiceHost;
-using ServiceStack.ServiceInterface;
+using ServiceStack;
 namespace FennoRel.PersonalExpense.ServiceModel.Request.ExpenseEntry
 {
     /// <summary>

@@ -1,5 +1,4 @@
-using ServiceStack.ServiceHost;
-using ServiceStack.ServiceInterface;
+using ServiceStack;
 using FennoRel.PersonalExpense.ServiceModel.DTO.ExpenseEntry;
 
 namespace FennoRel.PersonalExpense.ServiceModel.Request.ExpenseEntry {
@@ -8,7 +7,7 @@ namespace FennoRel.PersonalExpense.ServiceModel.Request.ExpenseEntry {
     /// null.
     /// </summary>
     [Api("Get the creditors the employee has assess to")]
-    [ServiceStack.ServiceHost.Route("/personalexpense/ExpenseEntry/EmployeeCreditors/{EmployeeId}/{CompanyId*}", "GET")]
+    [ServiceStack.Route("/personalexpense/ExpenseEntry/EmployeeCreditors/{EmployeeId}/{CompanyId*}", "GET")]
     public class EmployeeCreditorsRequest : IReturn<EmployeeCreditorDTO>
     {
         [ApiMember(Name = "EmployeeId", Description = "Employee Id", ParameterType = "path", DataType = "int", IsRequired = false)]

@@ -1,4 +1,4 @@
-using ServiceStack.ServiceHost;
+using ServiceStack;
 using System.Collections.Generic;
 using FennoRel.PersonalExpense.ServiceModel.DTO.ExpenseEntry;
 

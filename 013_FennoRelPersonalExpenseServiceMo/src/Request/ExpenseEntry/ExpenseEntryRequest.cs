@@ -1,5 +1,5 @@
 using ServiceStack.DataAnnotations;
-using ServiceStack.ServiceHost;
+using ServiceStack;
 using FennoRel.PersonalExpense.ServiceModel.DTO.ExpenseEntry;
 
 namespace FennoRel.PersonalExpense.ServiceModel.Request.ExpenseEntry

@@ -1,6 +1,6 @@
 using System;
 using ServiceStack.DataAnnotations;
-using ServiceStack.ServiceHost;
+using ServiceStack;
 
 namespace FennoRel.PersonalExpense.ServiceModel.Request.ExpenseEntry
 {

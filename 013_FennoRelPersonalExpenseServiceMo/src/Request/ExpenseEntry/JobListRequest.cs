@@ -1,4 +1,4 @@
-using ServiceStack.ServiceHost;
+using ServiceStack;
 using FennoRel.PersonalExpense.ServiceModel.DTO.ExpenseEntry;
 
 namespace FennoRel.PersonalExpense.ServiceModel.Request.ExpenseEntry

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Web;
-using ServiceStack.ServiceHost;
-using ServiceStack.ServiceInterface;
+using ServiceStack;
 using FennoRel.PersonalExpense.ServiceModel.DTO.ExpenseEntry;
 
 namespace FennoRel.PersonalExpense.ServiceModel.Request.ExpenseEntry

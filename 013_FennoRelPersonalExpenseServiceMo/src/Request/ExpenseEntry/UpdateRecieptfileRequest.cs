@@ -1,7 +1,6 @@
 using System;
 using System.Web;
-using ServiceStack.ServiceHost;
-using ServiceStack.ServiceInterface;
+using ServiceStack;
 using ServiceStack.DataAnnotations;
 
 namespace FennoRel.PersonalExpense.ServiceModel.Request.ExpenseEntry

@@ -1,4 +1,4 @@
-using ServiceStack.ServiceHost;
+using ServiceStack;
 using FennoRel.PersonalExpense.ServiceModel.DTO.FollowUp;
 namespace FennoRel.PersonalExpense.ServiceModel.Request.FollowUp
 {

@@ -1,6 +1,5 @@
 using System;
-using ServiceStack.ServiceHost;
-using ServiceStack.ServiceInterface;
+using ServiceStack;
 using FennoRel.PersonalExpense.ServiceModel.DTO.MileageEntry;
 
 namespace FennoRel.PersonalExpense.ServiceModel.Request.MileageEntry

@@ -2,7 +2,7 @@ namespace FennoRel.PersonalExpense.ServiceModel.Request.MileageEntry
 {
     using System.Collections.Generic;
 
-    using ServiceStack.ServiceHost;
+    using ServiceStack;
 
     using FennoRel.PersonalExpense.ServiceModel.DTO.MileageEntry;
 

@@ -1,5 +1,5 @@
 using System;
-using ServiceStack.ServiceHost;
+using ServiceStack;
 using ServiceStack.DataAnnotations;
 using FennoRel.PersonalExpense.ServiceModel.DTO.TimeEntry;
 

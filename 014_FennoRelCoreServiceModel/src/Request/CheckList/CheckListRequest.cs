@@ -13,7 +13,7 @@ namespace FennoRel.Core.ServiceModel.Request.CheckList
     /// </summary>
     [Api("List CheckList by CheckListId")]
     [Route("/core/checklist/{Id}")]
-    public class CheckListRequest : IReturn<CheckList>
+    public class CheckListRequest : IReturn<FennoRel.Core.ServiceModel.DTO.CheckList.CheckList>
     {
         /// <summary>
         /// List checklist by id

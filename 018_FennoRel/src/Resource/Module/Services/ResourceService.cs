@@ -5,7 +5,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using ServiceStack;
-using ServiceStack.Logging;
 using ServiceStack.OrmLite;
 using FennoRel.RestEngine;
 using FennoRel.RestEngine.ErrorHandeling;

@@ -1,6 +1,6 @@
 namespace FennoRel.Resource.ServiceModel.Requests
 {
-    using ServiceStack.ServiceHost;
+    using ServiceStack;
     using System.Collections.Generic;
     using FennoRel.Resource.ServiceModel.DTO;
 

@@ -1,0 +1,125 @@
+-- The database that the jobs and sign-in read and write, for MariaDB in SQL Server mode
+-- (sql_mode=MSSQL, lower_case_table_names=1). Names come from the DTOs' [Alias] attributes.
+
+CREATE TABLE Board (
+    [Id] INT PRIMARY KEY AUTO_INCREMENT,
+    [Name] VARCHAR(255)
+);
+
+CREATE TABLE Cell (
+    [Id] INT PRIMARY KEY AUTO_INCREMENT,
+    [RowLabel] VARCHAR(255),
+    [ColumnLabel] VARCHAR(255)
+);
+
+CREATE TABLE BoardCell (
+    [Id] INT PRIMARY KEY AUTO_INCREMENT,
+    [ResourceId] INT,
+    [BoardId] INT NOT NULL REFERENCES Board ([Id]),
+    [CellId] INT NOT NULL REFERENCES Cell ([Id]),
+    [Row] INT NOT NULL,
+    [Column] INT NOT NULL
+);
+
+CREATE TABLE Card (
+    [Id] INT PRIMARY KEY AUTO_INCREMENT,
+    [RefType] INT NOT NULL,
+    [RefId] INT
+);
+
+CREATE TABLE CardProperties (
+    [Id] INT PRIMARY KEY AUTO_INCREMENT,
+    [BoardCellId] INT NOT NULL REFERENCES BoardCell ([Id]),
+    [CardId] INT NOT NULL REFERENCES Card ([Id]),
+    [Height] INT,
+    [Width] INT,
+    [Top] INT NOT NULL,
+    [Left] INT NOT NULL
+);
+
+-- Resources of every kind: employees, customers, prospects, contacts, suppliers and the others.
+CREATE TABLE Ress (
+    [RessID] INT PRIMARY KEY AUTO_INCREMENT,
+    [RessNavn] VARCHAR(255),
+    [RessTypeID] INT,
+    [RessAnsvar] INT,
+    [KonIDprimaer] INT,
+    [AdrL1] VARCHAR(255),
+    [AdrL2] VARCHAR(255),
+    [LandekodeID] VARCHAR(255),
+    [PostKodeID] VARCHAR(255),
+    [ByNavn] VARCHAR(255),
+    [Webadr] VARCHAR(255),
+    [Tel1] VARCHAR(255),
+    [Tel2] VARCHAR(255),
+    [TelMobil] VARCHAR(255),
+    [Fax] VARCHAR(255),
+    [RessAktiv] TINYINT(1),
+    [RessCreate] VARCHAR(255),
+    [RessUpdate] VARCHAR(255),
+    [Comment] VARCHAR(255),
+    [Email] VARCHAR(255),
+    [ParentResId] INT,
+    [UserAccess] TINYINT(1),
+    [UserAcountType] INT,
+    [UserExpireDate] DATETIME,
+    [UserLogin] VARCHAR(255),
+    [UserPWExpireDate] DATETIME,
+    [UserPWChangeDate] DATETIME,
+    [ResInitials] VARCHAR(255),
+    [PublicRegistrationNumber] VARCHAR(255),
+    [CreateId] INT,
+    [CreateDate] DATETIME,
+    [UpdateId] INT,
+    [UpdateDate] DATETIME,
+    [InterfaceLcid] INT,
+    [ReportLCID] INT,
+    [AppMenuReleaseState] INT,
+    [AccessRoleId] INT,
+    [AvailableStatus] INT,
+    [Sex] INT,
+    [Birthday] DATETIME,
+    [ContactType] INT,
+    [Department] VARCHAR(255),
+    [CountryStateId] INT,
+    [CountryCountyId] INT,
+    [AllowMail] TINYINT(1),
+    [AllowEmail] TINYINT(1),
+    [AllowBulkEmail] TINYINT(1),
+    [AllowPhone] TINYINT(1),
+    [AllowSms] TINYINT(1),
+    [AllowSendMarketing] TINYINT(1),
+    [IsLeadSource] TINYINT(1),
+    [IsPartner] TINYINT(1),
+    [LastLoginDate] DATETIME,
+    [EmailImportActionDestination] VARCHAR(255),
+    [EmailImportAction] INT,
+    [EmailImportFolder] VARCHAR(255),
+    [EmailImportPassword] VARCHAR(255),
+    [EmailImportUser] VARCHAR(255),
+    [EmailImportServer] VARCHAR(255),
+    [LDAPLogin] TINYINT(1),
+    [PortalId] INT,
+    [CalendarImportUser] VARCHAR(255),
+    [CalendarImportPassword] VARCHAR(255),
+    [CalendarImportCalendar] VARCHAR(255),
+    [CalendarImportLastSync] DATETIME,
+    [CalendarImportType] INT,
+    [CalendarImportSyncAction] INT,
+    [CalenderSyncServerURL] VARCHAR(255),
+    [CalendarSyncServerVersion] INT,
+    [StartPageSilverlight] INT,
+    [StartPageTouch] INT,
+    [CalendarShowExternalInTaskList] TINYINT(1),
+    [LinkedInURI] VARCHAR(255),
+    [SkypeAddress] VARCHAR(255),
+    [FaceBookAddress] VARCHAR(255),
+    [TwitterAddress] VARCHAR(255)
+);
+
+-- An employee's company and position; EmpId is the employee's RessID.
+CREATE TABLE Emp (
+    [EmpId] INT PRIMARY KEY,
+    [CompId] INT,
+    [PostId] INT
+);
