@@ -123,3 +123,44 @@ CREATE TABLE Emp (
     [CompId] INT,
     [PostId] INT
 );
+
+CREATE TABLE Comp (
+    [CompID] INT PRIMARY KEY,
+    [CompName] VARCHAR(255)
+);
+
+CREATE TABLE currency (
+    [CurrencyID] INT PRIMARY KEY,
+    [CurrencyName] VARCHAR(255)
+);
+
+-- A sale from lead to project; IsLost ends it.
+CREATE TABLE Pipeline (
+    [PipelineId] INT PRIMARY KEY AUTO_INCREMENT,
+    [ResourceId] INT NOT NULL,
+    [CompId] INT NOT NULL,
+    [CurrencyId] INT NOT NULL,
+    [Amount] DECIMAL(18,4),
+    [Probability] DECIMAL(18,4),
+    [MonthAllocation] INT,
+    [CreateDate] DATETIME,
+    [OpportunityBeginDate] DATETIME,
+    [SaleBeginDate] DATETIME,
+    [ProjectBeginDate] DATETIME,
+    [IsLost] TINYINT(1) NOT NULL DEFAULT 0
+);
+
+-- Each pipeline with its stage (1 lead, 2 opportunity, 3 sale, 4 project, 5 lost), its profit value
+-- (the amount weighted by the probability in per cent), that value a month, and its resource's type.
+CREATE VIEW PipelineOverview AS
+SELECT
+    p.[PipelineId], p.[ResourceId], p.[CompId] AS [CompID], p.[CurrencyId], p.[Amount], p.[Probability],
+    CASE WHEN p.[IsLost] = 1 THEN 5 WHEN p.[ProjectBeginDate] IS NOT NULL THEN 4
+         WHEN p.[SaleBeginDate] IS NOT NULL THEN 3 WHEN p.[OpportunityBeginDate] IS NOT NULL THEN 2 ELSE 1 END AS [PipelineStage],
+    CASE WHEN p.[IsLost] = 1 THEN 'Lost' WHEN p.[ProjectBeginDate] IS NOT NULL THEN 'Project'
+         WHEN p.[SaleBeginDate] IS NOT NULL THEN 'Sale' WHEN p.[OpportunityBeginDate] IS NOT NULL THEN 'Opportunity' ELSE 'Lead' END AS [PipelineStageName],
+    p.[Amount] * p.[Probability] / 100 AS [ProfitAmountValue],
+    p.[Amount] * p.[Probability] / 100 / NULLIF(p.[MonthAllocation], 0) AS [ProfitAmountMonthValue],
+    r.[RessTypeID]
+FROM Pipeline p
+LEFT JOIN Ress r ON r.[RessID] = p.[ResourceId];

@@ -25,9 +25,9 @@ namespace FennoRel.Pipeline.Module.Services.Visualization
             // request may give only one of them.
             var now = DateTime.Now;
             var fromDate = request.StartDate ?? new DateTime(now.Year, now.Month, 1);
-            // The default end is midnight at the start of the last day. For example, in March it
-            // is 31 March 00:00, so rows created later that day fall outside the range.
-            var toDate = request.EndDate ?? new DateTime(now.Year, now.Month, DateTime.DaysInMonth(now.Year, now.Month));
+            // The default end is the last moment of the month's last day, so rows created any time
+            // that day fall inside the range.
+            var toDate = request.EndDate ?? new DateTime(now.Year, now.Month, DateTime.DaysInMonth(now.Year, now.Month)).AddDays(1).AddTicks(-1);
 
             // Rows at stage 5 are excluded whatever date range is requested.
             query.Where<PipelineOverview>(x => x.PipelineStage != 5);
