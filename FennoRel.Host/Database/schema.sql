@@ -164,3 +164,72 @@ SELECT
     r.[RessTypeID]
 FROM Pipeline p
 LEFT JOIN Ress r ON r.[RessID] = p.[ResourceId];
+
+CREATE TABLE EmpPost (
+    [PostId] INT PRIMARY KEY AUTO_INCREMENT,
+    [Title] VARCHAR(255),
+    [Descr] VARCHAR(255)
+);
+
+CREATE TABLE EmpAdresses (
+    [ResourceId] INT PRIMARY KEY,
+    [OfficeAddress] VARCHAR(255),
+    [HomeAddress] VARCHAR(255)
+);
+
+-- A resource's capacity from ValidFrom on, until a later profile takes over.
+CREATE TABLE ResCapProfile (
+    [ResId] INT NOT NULL,
+    [ValidFrom] DATETIME NOT NULL,
+    [NormMon] DECIMAL(18,4),
+    [NormTue] DECIMAL(18,4),
+    [NormWed] DECIMAL(18,4),
+    [NormThu] DECIMAL(18,4),
+    [NormFri] DECIMAL(18,4),
+    [NormSat] DECIMAL(18,4),
+    [NormSun] DECIMAL(18,4),
+    [AddFri] DECIMAL(18,4),
+    [AddMon] DECIMAL(18,4),
+    [AddSat] DECIMAL(18,4),
+    [AddSun] DECIMAL(18,4),
+    [AddThu] DECIMAL(18,4),
+    [AddTue] DECIMAL(18,4),
+    [AddWed] DECIMAL(18,4),
+    [IdealFri] DECIMAL(18,4),
+    [IdealMon] DECIMAL(18,4),
+    [IdealSat] DECIMAL(18,4),
+    [IdealSun] DECIMAL(18,4),
+    [IdealThu] DECIMAL(18,4),
+    [IdealTue] DECIMAL(18,4),
+    [IdealWed] DECIMAL(18,4),
+    [OfficeHrsMonStart] DATETIME,
+    [OfficeHrsMonEnd] DATETIME,
+    [OfficeHrsTueStart] DATETIME,
+    [OfficeHrsTueEnd] DATETIME,
+    [OfficeHrsWedStart] DATETIME,
+    [OfficeHrsWedEnd] DATETIME,
+    [OfficeHrsThuStart] DATETIME,
+    [OfficeHrsThuEnd] DATETIME,
+    [OfficeHrsFriStart] DATETIME,
+    [OfficeHrsFriEnd] DATETIME,
+    [OfficeHrsSatStart] DATETIME,
+    [OfficeHrsSatEnd] DATETIME,
+    [OfficeHrsSunStart] DATETIME,
+    [OfficeHrsSunEnd] DATETIME,
+    [RecId] INT PRIMARY KEY AUTO_INCREMENT
+);
+
+CREATE TABLE SysTeam (
+    [TeamId] INT PRIMARY KEY AUTO_INCREMENT,
+    [TeamNavn] VARCHAR(255),
+    [TeamLeaderID] INT,
+    [TeamStandardFlg] TINYINT(1) NOT NULL DEFAULT 0,
+    [Image64] LONGBLOB,
+    [TicketTeam] TINYINT(1) NOT NULL DEFAULT 0
+);
+
+CREATE TABLE SysVariabler (
+    [VariableNavn] VARCHAR(255) PRIMARY KEY,
+    [Vaerdi] VARCHAR(255),
+    [HelpUrl] VARCHAR(255)
+);

@@ -81,6 +81,7 @@ namespace ServiceStack.OrmLite
     {
         public PropertyInfo Property;
         public string Column;
+        public bool IsIgnored;
         public bool IsPrimaryKey;
         public bool AutoIncrement;
         public Type BelongTo;
@@ -94,7 +95,9 @@ namespace ServiceStack.OrmLite
         static readonly ConcurrentDictionary<Type, ModelDefinition> Cache = new ConcurrentDictionary<Type, ModelDefinition>();
 
         public string Table;
+        /// <summary>The columns; ReadFields adds the [Ignore]d properties, which a select still fills where a column of their name comes back.</summary>
         public List<FieldDefinition> Fields;
+        public List<FieldDefinition> ReadFields;
         public FieldDefinition PrimaryKey;
 
         public static ModelDefinition For(Type type)
@@ -103,12 +106,13 @@ namespace ServiceStack.OrmLite
             {
                 var alias = t.GetCustomAttribute<AliasAttribute>();
                 var fields = t.GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                    .Where(p => p.CanRead && p.CanWrite && IsColumnType(p.PropertyType) && p.GetCustomAttribute<IgnoreAttribute>() == null)
+                    .Where(p => p.CanRead && p.CanWrite && IsColumnType(p.PropertyType))
                     .GroupBy(p => p.Name).Select(g => g.OrderBy(p => Depth(t, p.DeclaringType)).First())
                     .Select(p => new FieldDefinition
                     {
                         Property = p,
                         Column = p.GetCustomAttribute<AliasAttribute>() != null ? p.GetCustomAttribute<AliasAttribute>().Name : p.Name,
+                        IsIgnored = p.GetCustomAttribute<IgnoreAttribute>() != null,
                         IsPrimaryKey = p.GetCustomAttribute<PrimaryKeyAttribute>() != null,
                         AutoIncrement = p.GetCustomAttribute<AutoIncrementAttribute>() != null,
                         BelongTo = p.GetCustomAttribute<BelongToAttribute>() != null ? p.GetCustomAttribute<BelongToAttribute>().BelongToTableType : null,
@@ -117,16 +121,18 @@ namespace ServiceStack.OrmLite
                 return new ModelDefinition
                 {
                     Table = alias != null ? alias.Name : t.Name,
-                    Fields = fields,
+                    Fields = fields.Where(f => !f.IsIgnored).ToList(),
+                    ReadFields = fields,
                     PrimaryKey = fields.FirstOrDefault(f => f.IsPrimaryKey) ?? fields.FirstOrDefault(f => f.Property.Name == "Id"),
                 };
             });
         }
 
-        public FieldDefinition FieldNamed(string name)
+        public FieldDefinition FieldNamed(string name, bool reading = false)
         {
-            return Fields.FirstOrDefault(f => f.Column.Equals(name, StringComparison.OrdinalIgnoreCase))
-                ?? Fields.FirstOrDefault(f => f.Property.Name.Equals(name, StringComparison.OrdinalIgnoreCase));
+            var fields = reading ? ReadFields : Fields;
+            return fields.FirstOrDefault(f => f.Column.Equals(name, StringComparison.OrdinalIgnoreCase))
+                ?? fields.FirstOrDefault(f => f.Property.Name.Equals(name, StringComparison.OrdinalIgnoreCase));
         }
 
         static int Depth(Type type, Type declaringType)
@@ -403,7 +409,7 @@ namespace ServiceStack.OrmLite
                 var columns = new Dictionary<int, FieldDefinition>();
                 for (var i = 0; i < reader.FieldCount; i++)
                 {
-                    var field = model.FieldNamed(reader.GetName(i));
+                    var field = model.FieldNamed(reader.GetName(i), true);
                     if (field != null && !columns.ContainsValue(field)) columns[i] = field;
                 }
                 while (reader.Read())

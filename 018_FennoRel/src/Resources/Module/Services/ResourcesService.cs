@@ -445,7 +445,7 @@ namespace FennoRel.Resources.Module.Services
                 sqlSelect.Where(x => x.Name.Contains(request.Name));
 
             if (request.Active != null)
-                sqlSelect.Where(x => x.IsActive);
+                sqlSelect.Where(x => x.IsActive == request.Active.Value);
 
 
             return Db.Select(sqlSelect);
