@@ -233,3 +233,17 @@ CREATE TABLE SysVariabler (
     [Vaerdi] VARCHAR(255),
     [HelpUrl] VARCHAR(255)
 );
+
+-- A resource's picture in each size it is served in, and its original of at most 512 pixels.
+CREATE TABLE ResourcePicture (
+    [ResourceId] INT PRIMARY KEY,
+    [Image16] LONGBLOB,
+    [Image24] LONGBLOB,
+    [Image36] LONGBLOB,
+    [Image48] LONGBLOB,
+    [Image64] LONGBLOB,
+    [Image128] LONGBLOB,
+    [Image256] LONGBLOB,
+    [ImageOriginal] LONGBLOB,
+    [LastUpdated] DATETIME NOT NULL
+);
