@@ -114,7 +114,8 @@ CREATE TABLE Ress (
     [LinkedInURI] VARCHAR(255),
     [SkypeAddress] VARCHAR(255),
     [FaceBookAddress] VARCHAR(255),
-    [TwitterAddress] VARCHAR(255)
+    [TwitterAddress] VARCHAR(255),
+    [BusinessId] INT
 );
 
 -- An employee's company and position; EmpId is the employee's RessID.
@@ -247,3 +248,33 @@ CREATE TABLE ResourcePicture (
     [ImageOriginal] LONGBLOB,
     [LastUpdated] DATETIME NOT NULL
 );
+
+DELIMITER //
+
+-- The initials of a name, upper case: the first Letters letters of each of its words.
+DROP FUNCTION IF EXISTS dbo.GetInitials //
+CREATE FUNCTION dbo.GetInitials(Name VARCHAR(255), Letters INT) RETURNS VARCHAR(255) DETERMINISTIC
+BEGIN
+    DECLARE Result VARCHAR(255) DEFAULT '';
+    DECLARE Rest VARCHAR(255) DEFAULT TRIM(Name);
+    DECLARE Word VARCHAR(255);
+    WHILE Rest <> '' DO
+        SET Word = SUBSTRING_INDEX(Rest, ' ', 1);
+        SET Result = CONCAT(Result, LEFT(Word, Letters));
+        SET Rest = TRIM(SUBSTRING(Rest, CHAR_LENGTH(Word) + 1));
+    END WHILE;
+    RETURN UPPER(Result);
+END //
+
+-- Creates an active prospect (resource type 6) created by the user UID, and hands its id back.
+CREATE PROCEDURE ResCreateNewNewBizz(IN UID INT, IN ResponsibleEmpId INT, IN ResourceName VARCHAR(255), IN Email VARCHAR(255),
+    IN WebAdress VARCHAR(255), IN CountryCd INT, IN BusinessId INT, OUT NewResourceId INT)
+BEGIN
+    INSERT INTO Ress ([RessNavn], [RessTypeID], [RessAnsvar], [Email], [Webadr], [LandekodeID], [BusinessId], [RessAktiv],
+        [ResInitials], [CreateId], [CreateDate], [UpdateId], [UpdateDate])
+    VALUES (ResourceName, 6, ResponsibleEmpId, Email, WebAdress, CountryCd, BusinessId, 1,
+        dbo.GetInitials(ResourceName, 1), UID, NOW(), UID, NOW());
+    SET NewResourceId = LAST_INSERT_ID();
+END //
+
+DELIMITER ;
