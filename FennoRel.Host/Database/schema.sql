@@ -249,6 +249,43 @@ CREATE TABLE ResourcePicture (
     [LastUpdated] DATETIME NOT NULL
 );
 
+-- Customers: CustId is the customer's RessID.
+CREATE TABLE cust (
+    [CustId] INT PRIMARY KEY,
+    [CustName] VARCHAR(255),
+    [IsActive] TINYINT(1) NOT NULL DEFAULT 1
+);
+
+-- Which customers a resource has access to, and whether it shows them.
+CREATE TABLE ResAccess (
+    [RecId] INT PRIMARY KEY AUTO_INCREMENT,
+    [ResId] INT NOT NULL,
+    [CustId] INT NOT NULL REFERENCES cust ([CustId]),
+    [AccessLevel] INT NOT NULL DEFAULT 0,
+    [Display] TINYINT(1) NOT NULL DEFAULT 1
+);
+
+-- The permanent customers of a company (SelID), which no one can hide.
+CREATE TABLE RessSelPermanetKunde (
+    [RecId] INT PRIMARY KEY AUTO_INCREMENT,
+    [SelID] INT NOT NULL,
+    [KundeRessID] INT NOT NULL
+);
+
+-- A customer's projects, and the jobs on them. A job belongs to a company (SelID) and is active
+-- until its closing date (AfslutningsDato) has passed.
+CREATE TABLE ressprojekter (
+    [ProjektID] INT PRIMARY KEY AUTO_INCREMENT,
+    [RessID] INT NOT NULL
+);
+
+CREATE TABLE Job (
+    [JobID] INT PRIMARY KEY AUTO_INCREMENT,
+    [ProjektID] INT NOT NULL REFERENCES ressprojekter ([ProjektID]),
+    [SelID] INT NOT NULL,
+    [AfslutningsDato] DATETIME
+);
+
 DELIMITER //
 
 -- The initials of a name, upper case: the first Letters letters of each of its words.
@@ -275,6 +312,34 @@ BEGIN
     VALUES (ResourceName, 6, ResponsibleEmpId, Email, WebAdress, CountryCd, BusinessId, 1,
         dbo.GetInitials(ResourceName, 1), UID, NOW(), UID, NOW());
     SET NewResourceId = LAST_INSERT_ID();
+END //
+
+-- Shows (Display = 1) or hides resource ResId's customers as Action says; CustId, where given, limits
+-- it to that customer. The actions, one for each route: 1 Select/All, 2 Select/ActiveJobs,
+-- 3 Select/ActiveJobsMyCompany, 4 Deselect/All, 5 Deselect/NonActive,
+-- 6 Deselect/WithoutActiveJobsMyCompany, 7 Deselect/WithoutActiveJobs, 8 Deselect/Active.
+-- "MyCompany" is the company of the user UID.
+CREATE PROCEDURE ResAccessUserUpdate(IN UID INT, IN ResId INT, IN CustId INT, IN Action INT)
+BEGIN
+    DECLARE UserCompId INT;
+    SELECT e.[CompId] INTO UserCompId FROM Emp e WHERE e.[EmpId] = UID;
+
+    UPDATE ResAccess a
+    INNER JOIN cust c ON c.[CustId] = a.[CustId]
+    SET a.[Display] = CASE WHEN Action IN (1, 2, 3) THEN 1 ELSE 0 END
+    WHERE a.[ResId] = ResId
+      AND (CustId IS NULL OR a.[CustId] = CustId)
+      AND CASE
+          WHEN Action IN (1, 4) THEN 1
+          WHEN Action = 5 THEN c.[IsActive] = 0
+          WHEN Action = 8 THEN c.[IsActive] = 1
+          -- 2 and 3 take the customers with active jobs, 6 and 7 those without.
+          ELSE (Action IN (2, 3)) = EXISTS (
+              SELECT 1 FROM Job j INNER JOIN ressprojekter p ON p.[ProjektID] = j.[ProjektID]
+              WHERE p.[RessID] = c.[CustId]
+                AND (j.[AfslutningsDato] IS NULL OR j.[AfslutningsDato] >= CURDATE())
+                AND (Action IN (2, 7) OR j.[SelID] = UserCompId))
+      END;
 END //
 
 DELIMITER ;
