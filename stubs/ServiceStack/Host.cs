@@ -184,14 +184,13 @@ namespace ServiceStack
         readonly ConcurrentDictionary<string, IAuthSession> sessions = new ConcurrentDictionary<string, IAuthSession>();
         Func<IAuthSession> sessionFactory = () => new AuthUserSession();
 
+        /// <summary>The services come from the plug-ins, so the assemblies are not searched.</summary>
         protected AppHostHttpListenerBase(string serviceName, params Assembly[] assembliesWithServices)
         {
-            ServiceName = serviceName;
             Container = new Container();
             Plugins = new List<IPlugin>();
         }
 
-        public string ServiceName { get; private set; }
         public Container Container { get; private set; }
         public List<IPlugin> Plugins { get; private set; }
 
@@ -307,7 +306,8 @@ namespace ServiceStack
 
                 var needsSession = serviceType.GetCustomAttributes(true).Concat(method.GetCustomAttributes(true))
                     .Any(a => a is AuthenticateAttribute || a is RequiredPermissionAttribute);
-                if (needsSession && (GetSession(request) == null || !GetSession(request).IsAuthenticated))
+                var session = GetSession(request);
+                if (needsSession && (session == null || !session.IsAuthenticated))
                     throw new HttpError(HttpStatusCode.Unauthorized, "Unauthorized");
 
                 object dto;
