@@ -28,7 +28,7 @@ if [ ! -f "$GDIP/lib/libgdiplus.so.0" ]; then
   apt-get "${opts[@]}" update -qq
   (cd "$STATE/src" && apt-get "${opts[@]}" source --download-only -qq libgdiplus >/dev/null \
     && dpkg-source -x libgdiplus_*.dsc libgdiplus >/dev/null)
-  (cd "$STATE/src/libgdiplus" && ./configure --prefix="$GDIP" >/dev/null && make -C src -j2 >/dev/null && make -C src install >/dev/null)
+  (cd "$STATE/src/libgdiplus" && ./configure --prefix="$GDIP" && make -C src -j2 && make -C src install) > "$STATE/gdiplus-build.log" 2>&1
 fi
 sed "s|target=\"libgdiplus.so.0\"|target=\"$GDIP/lib/libgdiplus.so.0\"|" /etc/mono/config > "$STATE/mono-config"
 export MONO_CONFIG=$STATE/mono-config
