@@ -327,7 +327,7 @@ namespace ServiceStack.OrmLite
         static int UpdateWhere<T>(IDbConnection db, T obj, IEnumerable<FieldDefinition> fields, Expression<Func<T, bool>> where)
         {
             var query = db.From<T>().Where(where);
-            return UpdateFields(db, obj, fields, query.WhereClause().Substring(" WHERE ".Length), query.Parameters);
+            return UpdateFields(db, obj, fields, query.Condition(), query.Parameters);
         }
 
         static int UpdateFields(IDbConnection db, object obj, IEnumerable<FieldDefinition> fields, string where, List<KeyValuePair<string, object>> parameters)

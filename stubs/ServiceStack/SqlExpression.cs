@@ -66,7 +66,12 @@ namespace ServiceStack.OrmLite
 
         internal string WhereClause()
         {
-            return conditions.Count == 0 ? "" : " WHERE " + string.Join(" AND ", conditions);
+            return conditions.Count == 0 ? "" : " WHERE " + Condition();
+        }
+
+        internal string Condition()
+        {
+            return string.Join(" AND ", conditions);
         }
 
         /// <summary>
