@@ -181,6 +181,7 @@ namespace ServiceStack
         readonly HttpListener listener = new HttpListener();
         readonly List<RestRoute> routes = new List<RestRoute>();
         readonly Dictionary<Type, Type> serviceByRequest = new Dictionary<Type, Type>();
+        readonly Dictionary<Type, Dictionary<string, MethodInfo>> methodsByRequest = new Dictionary<Type, Dictionary<string, MethodInfo>>();
         readonly ConcurrentDictionary<string, IAuthSession> sessions = new ConcurrentDictionary<string, IAuthSession>();
         Func<IAuthSession> sessionFactory = () => new AuthUserSession();
 
@@ -223,12 +224,14 @@ namespace ServiceStack
 
         public void RegisterService(Type serviceType, params string[] atRestPaths)
         {
-            var requestTypes = serviceType.GetMethods(BindingFlags.Public | BindingFlags.Instance)
+            var methods = serviceType.GetMethods(BindingFlags.Public | BindingFlags.Instance)
                 .Where(m => VerbOf(m) != null && m.GetParameters().Length == 1)
-                .Select(m => m.GetParameters()[0].ParameterType).Distinct();
-            foreach (var requestType in requestTypes)
+                .GroupBy(m => m.GetParameters()[0].ParameterType);
+            foreach (var byRequest in methods)
             {
+                var requestType = byRequest.Key;
                 serviceByRequest[requestType] = serviceType;
+                methodsByRequest[requestType] = byRequest.ToDictionary(VerbOf);
                 foreach (var route in requestType.GetCustomAttributes<RouteAttribute>())
                 {
                     routes.Add(new RestRoute
@@ -269,11 +272,12 @@ namespace ServiceStack
             return name == "GET" || name == "POST" || name == "PUT" || name == "DELETE" || name == "ANY" ? name : null;
         }
 
-        static MethodInfo FindMethod(Type serviceType, Type requestType, string verb)
+        /// <summary>The service's method for the verb, else its Any.</summary>
+        MethodInfo FindMethod(Type requestType, string verb)
         {
-            var methods = serviceType.GetMethods(BindingFlags.Public | BindingFlags.Instance)
-                .Where(m => m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == requestType).ToList();
-            return methods.FirstOrDefault(m => VerbOf(m) == verb) ?? methods.FirstOrDefault(m => VerbOf(m) == "ANY");
+            MethodInfo method;
+            var methods = methodsByRequest[requestType];
+            return methods.TryGetValue(verb, out method) || methods.TryGetValue("ANY", out method) ? method : null;
         }
 
         void Listen()
@@ -300,7 +304,7 @@ namespace ServiceStack
                 Type serviceType;
                 if (requestType == null || !serviceByRequest.TryGetValue(requestType, out serviceType))
                     throw new HttpError(HttpStatusCode.NotFound, "Handler for Request not found: " + request.Verb + " " + request.PathInfo);
-                var method = FindMethod(serviceType, requestType, request.Verb);
+                var method = FindMethod(requestType, request.Verb);
                 if (method == null)
                     throw new HttpError(HttpStatusCode.MethodNotAllowed, "Could not find method named " + request.Verb + "(" + requestType.Name + ")");
 
