@@ -287,7 +287,8 @@ namespace ServiceStack
                 HttpListenerContext context;
                 try { context = listener.GetContext(); }
                 catch (Exception) { return; }
-                ThreadPool.QueueUserWorkItem(_ => Handle(context));
+                // An answer that can't be written (already answered, or the client has gone) costs that request alone.
+                ThreadPool.QueueUserWorkItem(_ => { try { Handle(context); } catch (Exception) { } });
             }
         }
 
