@@ -6,6 +6,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
+using System.Threading;
 using MySqlConnector;
 using Xunit;
 
@@ -118,6 +119,13 @@ namespace FennoRel.Tests
                 var white = Enumerable.Range(0, 128 * 128).Count(i => picture.GetPixel(i % 128, i / 128).ToArgb() == Color.White.ToArgb());
                 Assert.InRange(white, 200, 128 * 128 / 2);
             }
+
+            // Twelve at once, as a page of avatars asks: enough connections and threads that the host draws them together.
+            ServicePointManager.FindServicePoint(new Uri(host.BaseUrl)).ConnectionLimit = 12;
+            ThreadPool.SetMinThreads(16, 16);
+            for (var round = 0; round < 40; round++)
+                foreach (var response in Enumerable.Range(1, 12).Select(i => i * 40).Select(size => client.GetAsync("resource/42/picture/" + size)).ToArray())
+                    Picture(response.Result).Dispose();
 
             var missing = client.GetAsync("resource/4242/picture").Result;
             Assert.Equal(HttpStatusCode.NotFound, missing.StatusCode);

@@ -228,8 +228,12 @@ namespace FennoRel.Resources.Module.Services
             return Db.Single<ResourcePictureDTO>(x => x.ResourceId == request.Id) != null;
         }
 
+        /// <summary>libgdiplus's font calls are not safe on several threads at once, so pictures are drawn one at a time.</summary>
+        static readonly object FontLock = new object();
+
         byte[] GenerateResourceImage(int size, string initials)
         {
+            lock (FontLock)
             {
                 using (Image image = new Bitmap(size, size))
                 {
