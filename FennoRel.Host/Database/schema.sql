@@ -318,7 +318,8 @@ END //
 -- it to that customer. The actions, one for each route: 1 Select/All, 2 Select/ActiveJobs,
 -- 3 Select/ActiveJobsMyCompany, 4 Deselect/All, 5 Deselect/NonActive,
 -- 6 Deselect/WithoutActiveJobsMyCompany, 7 Deselect/WithoutActiveJobs, 8 Deselect/Active.
--- "MyCompany" is the company of the user UID.
+-- "MyCompany" is the company of the user UID. The hiding actions (4 to 8) leave that company's permanent
+-- customers (RessSelPermanetKunde) shown.
 CREATE PROCEDURE ResAccessUserUpdate(IN UID INT, IN ResId INT, IN CustId INT, IN Action INT)
 BEGIN
     DECLARE UserCompId INT;
@@ -339,7 +340,9 @@ BEGIN
               WHERE p.[RessID] = c.[CustId]
                 AND (j.[AfslutningsDato] IS NULL OR j.[AfslutningsDato] >= CURDATE())
                 AND (Action IN (2, 7) OR j.[SelID] = UserCompId))
-      END;
+      END
+      AND (Action IN (1, 2, 3) OR NOT EXISTS (
+          SELECT 1 FROM RessSelPermanetKunde k WHERE k.[SelID] = UserCompId AND k.[KundeRessID] = a.[CustId]));
 END //
 
 DELIMITER ;

@@ -53,6 +53,7 @@ INSERT INTO Job (JobID, ProjektID, SelID, AfslutningsDato) VALUES
             Assert.Equal("61 1", HostFixture.Scalar("SELECT CONCAT_WS(' ', CustId, AccessLevel) FROM ResAccess WHERE RecId = 65"));
         }
 
+        // 61 is permanent for the administrator's company 1, so no Deselect hides it; 62 is permanent for company 2 alone.
         [Fact]
         public void Bulk_actions_change_exactly_the_rows_they_name()
         {
@@ -62,11 +63,11 @@ INSERT INTO Job (JobID, ProjektID, SelID, AfslutningsDato) VALUES
                 new { Route = "Select/All", From = 0, Shown = "61,62,63,64" },
                 new { Route = "Select/ActiveJobs", From = 0, Shown = "61,62" },
                 new { Route = "Select/ActiveJobsMyCompany", From = 0, Shown = "61" },
-                new { Route = "Deselect/All", From = 1, Shown = "" },
+                new { Route = "Deselect/All", From = 1, Shown = "61" },
                 new { Route = "Deselect/NonActive", From = 1, Shown = "61,62,63" },
                 new { Route = "Deselect/WithoutActiveJobs", From = 1, Shown = "61,62" },
                 new { Route = "Deselect/WithoutActiveJobsMyCompany", From = 1, Shown = "61" },
-                new { Route = "Deselect/Active", From = 1, Shown = "64" },
+                new { Route = "Deselect/Active", From = 1, Shown = "61,64" },
             };
             foreach (var action in actions)
             {
@@ -75,7 +76,7 @@ INSERT INTO Job (JobID, ProjektID, SelID, AfslutningsDato) VALUES
                 Assert.Equal(action.Shown, Shown(60));
             }
             var listed = client.GetAsync("Resource/60/Customers/Access").Result.Read<List<ResourceAccessDTO>>();
-            Assert.Equal(new[] { 64 }, listed.Where(r => r.Display).Select(r => r.CustomerId));
+            Assert.Equal(new[] { 61, 64 }, listed.Where(r => r.Display).OrderBy(r => r.CustomerId).Select(r => r.CustomerId));
         }
 
         [Fact]
