@@ -70,7 +70,7 @@ INSERT INTO SysTeam (TeamId, TeamNavn, TicketTeam) VALUES (1, 'Helpdesk', 1), (2
             var client = host.Client();
             Assert.Equal("Ulla User", client.GetAsync("resource/employee/2").Result.Read<Resource>().Name);
             Assert.Equal(20, client.GetAsync("json/reply/EmployeeRequest?ResourceInitials=SS").Result.Read<Resource>().Id);
-            Assert.Equal(1, client.GetAsync("resource/employees").Result.Read<Resource>().CompanyId);
+            Assert.Equal(new[] { 1, 2, 20 }, client.GetAsync("resource/employees").Result.Read<List<Resource>>().Select(r => r.Id).OrderBy(id => id));
             Assert.Contains("User not found", client.GetAsync("json/reply/EmployeeRequest").Result.Error());
         }
 
@@ -108,6 +108,7 @@ INSERT INTO SysTeam (TeamId, TeamNavn, TicketTeam) VALUES (1, 'Helpdesk', 1), (2
             {
                 Assert.Equal(new[] { kind.Item3 }, client.GetAsync("Resource/" + kind.Item1).Result.Read<List<ResourceCommonDTO>>().Select(r => r.Id));
                 Assert.Equal(kind.Item3, client.GetAsync("Resource/" + kind.Item2 + "/" + kind.Item3).Result.Read<ResourceCommonDTO>().Id);
+                Assert.Null(client.GetAsync("Resource/" + kind.Item2 + "/21").Result.Read<ResourceCommonDTO>());
             }
         }
 

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using ServiceStack;
 using ServiceStack.DataAnnotations;
 using ServiceStack.Web;
@@ -10,7 +11,7 @@ namespace FennoRel.Conversation.ServiceModel.Requests
     /// </summary>
     [ApiAttribute("Get a list of all conversationReference")]
     [Route("/conversation/conversationReferences", "GET")]
-    public class ConversationReferencesRequest : IReturn<ConversationReferenceDTO>
+    public class ConversationReferencesRequest : IReturn<List<ConversationReferenceDTO>>
     {
     }
 }

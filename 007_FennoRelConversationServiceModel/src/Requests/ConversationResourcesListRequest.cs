@@ -7,8 +7,7 @@ using FennoRel.Conversation.ServiceModel.DTO;
 namespace FennoRel.Conversation.ServiceModel.Requests
 {
     /// <summary>
-    /// The ResourceId segment appears only in the first route and has no matching property on this
-    /// class.
+    /// The ResourceId segment appears only in the first route, so ResourceId stays null on the second.
     /// </summary>
     [ApiAttribute("Get the resources on a conversation")]
     [Route("/conversation/{ConversationId}/resources/{ResourceId}", "GET")]
@@ -17,6 +16,8 @@ namespace FennoRel.Conversation.ServiceModel.Requests
     {
         [ApiMember(Name = "ConversationId", Description = "Id of the conversation", ParameterType = "path", DataType = "int", IsRequired = true)]
         public int ConversationId { get; set; }
+
+        public int? ResourceId { get; set; }
 
         /// <summary>
         /// When null or false, unsubscribed resources are left out of the result.

@@ -1,6 +1,7 @@
 using ServiceStack;
 using ServiceStack.DataAnnotations;
 using ServiceStack.Web;
+using FennoRel.Conversation.ServiceModel.DTO;
 
 namespace FennoRel.Conversation.ServiceModel.Requests
 {
@@ -9,7 +10,7 @@ namespace FennoRel.Conversation.ServiceModel.Requests
     /// </summary>
     [ApiAttribute("Get a specific comment from a conversation")]
     [Route("/conversation/{ConversationId}/comment/{CommentId}", Verbs = "GET")]
-    public class GetConversationCommentRequest : IReturnVoid
+    public class GetConversationCommentRequest : IReturn<ConversationCommentItemDTO>
     {
         public int ConversationId { get; set; }
         public int  CommentId { get; set; }

@@ -2,6 +2,7 @@ using ServiceStack;
 using ServiceStack.DataAnnotations;
 using ServiceStack.Web;
 using System.Collections.Generic;
+using FennoRel.Conversation.ServiceModel.DTO;
 
 namespace FennoRel.Conversation.ServiceModel.Requests
 {
@@ -10,7 +11,7 @@ namespace FennoRel.Conversation.ServiceModel.Requests
     /// </summary>
     [ApiAttribute("Get all comments the current user is subscribed to")]
     [Route("/conversation/comments", Verbs = "GET")]
-    public class GetConversationCommentsRequest : IReturnVoid
+    public class GetConversationCommentsRequest : IReturn<List<ConversationCommentItemDTO>>
     {
         public List<int> ConversationIds { get; set; }
     }

@@ -14,7 +14,6 @@ namespace FennoRel.Core.ServiceModel.DTO
         /// </summary>
         [PrimaryKey]
         [Alias("VariableNavn")]
-        [AutoIncrement]
         public string Name { get; set; }
 
         /// <summary>

@@ -3,30 +3,29 @@ using ServiceStack.DataAnnotations;
 namespace FennoRel.Job.ServiceModel.DTO
 {
     /// <summary>
-    /// These members have no access modifier, so they are private. The three PrimaryKey columns
-    /// EmpId, JobID and CompId together identify one access row.
+    /// The three PrimaryKey columns EmpId, JobID and CompId together identify one access row.
     /// </summary>
     [Alias("EmpJobAccess")]
     public class EmpJobAccess
     {
         [PrimaryKey]
-        int EmpId { get; set; }
+        public int EmpId { get; set; }
         [PrimaryKey]
-        int JobID { get; set; }
+        public int JobID { get; set; }
         [PrimaryKey]
-        int CompId { get; set; }
-        bool CustDisplay{ get; set; }
-        bool? TimeRegAllow { get; set; }
-        bool MileageEntryAllowed { get; set; }
-        bool MaterialRegAllowed { get; set; }
-        bool SubsistenceAllowanceAllowed { get; set; }
-        bool ExpenseEntryAllowed { get; set; }
-        bool VouchRegAllowed { get; set; }
-        bool AllowJobStatus0 { get; set; }
-        bool AllowJobStatus1 { get; set; }
-        bool AllowJobStatus2 { get; set; }
-        bool AllowJobStatus3 { get; set; }
-        bool AllowJobStatus4 { get; set; }
-        bool AllowJobStatus5 { get; set; }
+        public int CompId { get; set; }
+        public bool CustDisplay{ get; set; }
+        public bool? TimeRegAllow { get; set; }
+        public bool MileageEntryAllowed { get; set; }
+        public bool MaterialRegAllowed { get; set; }
+        public bool SubsistenceAllowanceAllowed { get; set; }
+        public bool ExpenseEntryAllowed { get; set; }
+        public bool VouchRegAllowed { get; set; }
+        public bool AllowJobStatus0 { get; set; }
+        public bool AllowJobStatus1 { get; set; }
+        public bool AllowJobStatus2 { get; set; }
+        public bool AllowJobStatus3 { get; set; }
+        public bool AllowJobStatus4 { get; set; }
+        public bool AllowJobStatus5 { get; set; }
     }
 }

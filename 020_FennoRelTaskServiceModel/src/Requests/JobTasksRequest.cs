@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using ServiceStack;
 using FennoRel.Task.ServiceModel.DTO;
 
@@ -7,7 +8,7 @@ namespace FennoRel.Task.ServiceModel.Requests
     /// Used to retrieve the tasks of a job
     /// </summary>
     [Route("/tasks/job/{id}", "GET")]
-    public class JobTasksRequest : IReturn<int>
+    public class JobTasksRequest : IReturn<List<TaskDTO>>
     {
         /// <summary>
         /// The lowercase name matches the {id} route token.

@@ -12,7 +12,7 @@ namespace FennoRel.Task.ServiceModel.Requests
         /// <summary>
         /// Ticket status id you wish to view the properties of.
         /// </summary>
-        [ApiMember(Name = "Id", IsRequired = true, ParameterType = "Int", Description = "The status id you wish to view the properties of.")]
+        [ApiMember(Name = "Id", IsRequired = true, DataType = "Int", ParameterType = "path", Description = "The status id you wish to view the properties of.")]
         public int Id { get; set; }
     }
 }

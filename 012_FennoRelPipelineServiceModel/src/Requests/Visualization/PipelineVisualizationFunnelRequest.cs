@@ -17,7 +17,7 @@ namespace FennoRel.Pipeline.ServiceModel.Requests.Visualization
         /// <value>
         /// The start date.
         /// </value>
-        [ApiMember(Name = "StartDate", DataType = "DateTime", ParameterType = "Path", IsRequired = true,
+        [ApiMember(Name = "StartDate", DataType = "DateTime", ParameterType = "query", IsRequired = false,
             Description = "Filter from date. If null use first date current of month. ")]
         public DateTime? StartDate { get; set; }
 
@@ -27,7 +27,7 @@ namespace FennoRel.Pipeline.ServiceModel.Requests.Visualization
         /// <value>
         /// The end date.
         /// </value>
-        [ApiMember(Name = "EndDate", DataType = "DateTime", ParameterType = "Path", IsRequired = true,
+        [ApiMember(Name = "EndDate", DataType = "DateTime", ParameterType = "query", IsRequired = false,
             Description = "Filter from date. If null use end date of current month.")]
         public DateTime? EndDate { get; set; }
     }

@@ -14,7 +14,7 @@ namespace FennoRel.PersonalExpense.ServiceModel.DTO.ExpenseEntry
 		/// The key is the type id, so one type with rows in several companies shares one key value.
 		/// </summary>
 		[PrimaryKey]
-		[BelongTo(typeof(ExpenseEntryTypeCompDTO))]
+		[BelongTo(typeof(ExpenseEntryTypeDTO))]
 		public int ExpenseEntryTypeId { get; set; }
 		public string Title { get; set; }
 		public int ExpensePostType { get; set; }

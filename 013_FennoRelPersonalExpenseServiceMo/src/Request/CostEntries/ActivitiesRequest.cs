@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using ServiceStack;
 using FennoRel.PersonalExpense.ServiceModel.DTO.CostEntries;
 
@@ -8,7 +9,7 @@ namespace FennoRel.PersonalExpense.ServiceModel.Request.CostEntries
     /// an unset value means no filtering.
     /// </summary>
     [Route("/personalexpense/costentry/Activities")]
-    public class ActivitiesRequest : IReturn<ActivityDTO>
+    public class ActivitiesRequest : IReturn<List<ActivityDTO>>
     {
         /// <summary>
         /// Include active activities in the result set, default to false

@@ -1,5 +1,6 @@
 using ServiceStack;
 using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using FennoRel.PersonalExpense.ServiceModel.DTO.TimeEntry;
 
@@ -11,7 +12,7 @@ namespace FennoRel.PersonalExpense.ServiceModel.Request.TimeEntry
     /// </summary>
     [ApiAttribute("Get a list of raw Time Entry records")]
     [Route("/personalexpense/timeentries/raw")]
-    public class RawTimeEntriesRequest: IReturn<int>
+    public class RawTimeEntriesRequest: IReturn<List<TimeRegDTO>>
     {
         [ApiMember(Description = "Resource id, fallback to current if nothing is set.", IsRequired = false, DataType = "int", ParameterType = "path")]
         public int? ResourceId { get; set; }

@@ -22,7 +22,6 @@ namespace FennoRel.Core.ServiceModel.DTO.Helpers
         /// Enum header identifier
         /// </summary>
         [Alias("EnumHdrId")]
-        [AutoIncrement]
         [PrimaryKey]
         public int HeaderId { get; set; }
 
@@ -30,7 +29,6 @@ namespace FennoRel.Core.ServiceModel.DTO.Helpers
         /// Enum value
         /// </summary>
         [Alias("EnumVal")]
-        [AutoIncrement]
         [PrimaryKey]
         public int Value { get; set; }
 

@@ -7,8 +7,9 @@ namespace FennoRel.Core.ServiceModel.ObjectReference.DTO
     public class ObjectReferenceIconColorSchemeDTO
     {
         /// <summary>
-        /// Computed from Reftype and RefId. For example, Reftype 2 and RefId 15 give "2_15".
+        /// Computed from Reftype and RefId and never stored. For example, Reftype 2 and RefId 15 give "2_15".
         /// </summary>
+        [ServiceStack.DataAnnotations.Ignore]
         public string Id { get { return Reftype + "_" + RefId; } }
 
         public int Reftype { get; set; }

@@ -1,5 +1,6 @@
 #region
 
+using System.Collections.Generic;
 using ServiceStack;
 
 using FennoRel.Core.ServiceModel.DTO.CheckList;
@@ -27,7 +28,7 @@ namespace FennoRel.Core.ServiceModel.Request.CheckList
     /// </summary>
     [Route("/core/checklist/items/{CheckListId}")]
     [Api("List CheckListItems by CheckListId")]
-    public class CheckListItemsRequest : IReturn<CheckListItem>
+    public class CheckListItemsRequest : IReturn<List<CheckListItem>>
     {
         /// <summary>
         /// List CheckListItem by id
@@ -55,7 +56,7 @@ namespace FennoRel.Core.ServiceModel.Request.CheckList
     /// </summary>
     [Api("List CheckListItemSubs by ItemId")]
     [Route("/core/checklist/itemsubs/{ItemId}")]
-    public class CheckListItemSubsRequest : IReturn<CheckListItemSub>
+    public class CheckListItemSubsRequest : IReturn<List<CheckListItemSub>>
     {
         /// <summary>
         /// List CheckListItemSub by id
@@ -68,8 +69,8 @@ namespace FennoRel.Core.ServiceModel.Request.CheckList
     /// Request to get a  CheckListItemSub
     /// </summary>
     [Api("List CheckListItemSub by Id")]
-    [Route("/core/checklist/item/{Id}")]
-    public class CheckListItemSubRequest : IReturn<CheckListItem>
+    [Route("/core/checklist/itemsub/{Id}")]
+    public class CheckListItemSubRequest : IReturn<CheckListItemSub>
     {
         /// <summary>
         /// List CheckListItemSub by id

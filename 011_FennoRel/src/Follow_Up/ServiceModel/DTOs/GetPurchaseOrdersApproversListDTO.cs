@@ -31,14 +31,13 @@ namespace FennoRel.Follow_Up.ServiceModel.DTOs
         public bool Required { get; set; }
 
         /// <summary>
-        /// Non-nullable dates: a row with no approval or rejection yet fails to map unless the view
-        /// supplies a value.
+        /// Null while the approver has not approved or rejected.
         /// </summary>
-        public DateTime ApproveDate { get; set; }
+        public DateTime? ApproveDate { get; set; }
 
         public string Icon { get; set; }
 
-        public DateTime RejectDate { get; set; }
+        public DateTime? RejectDate { get; set; }
 
         public string RejectResourceName { get; set; }
 

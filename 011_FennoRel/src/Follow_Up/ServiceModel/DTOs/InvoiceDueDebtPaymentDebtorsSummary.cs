@@ -25,23 +25,20 @@ namespace FennoRel.Follow_Up.ServiceModel.DTOs
         [Alias("CompInitial")]
         public string CompanyInitials { get; set; }
 
-        /// <summary>
-        /// Amounts are float, so large or fractional sums lose precision compared with decimal.
-        /// </summary>
         [Alias("DueAmt")]
-        public float Debt { get; set; }
+        public decimal Debt { get; set; }
 
         /// <summary>
         /// The brackets are part of the alias and are passed into the generated SQL as written.
         /// </summary>
         [Alias("[BalanceInvoiceAmt]")]
-        public float InvoiceBalance { get; set; }
+        public decimal InvoiceBalance { get; set; }
 
         [Alias("[BalanceOtherAmt]")]
-        public float InvoiceOtherBalance { get; set; }
+        public decimal InvoiceOtherBalance { get; set; }
        
         [Alias("[BalanceTotalAmt]")]
-        public float InvoiceTotalBalance { get; set; }
+        public decimal InvoiceTotalBalance { get; set; }
 
         [Alias("NumberOfInvoices")]
         public int InvoiceCount { get; set; }

@@ -23,10 +23,9 @@ namespace FennoRel.Follow_Up.ServiceModel.DTOs
         public int TransactionId { get; set; }
 
         /// <summary>
-        /// Reads the same ArpTransId column as TransactionId, so both properties always hold the
-        /// same value.
+        /// The debtor account, the same ArpAccId column that keys the debtor summary and balance views.
         /// </summary>
-        [Alias("ArpTransId")]
+        [Alias("ArpAccId")]
         public int AccountId { get; set; }
 
         public string Debtor { get; set; }

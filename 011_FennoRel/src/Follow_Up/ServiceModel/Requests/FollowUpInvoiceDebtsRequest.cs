@@ -20,5 +20,7 @@ namespace FennoRel.Follow_Up.ServiceModel.Requests
     [Route("/FollowUp/invoicedebts", "GET", Summary = "Gets a list of invoices with debts relevant for the given ResourceId")]
     public class FollowUpInvoiceDebtsRequest : IReturn<List<InvoiceDueDebtViewDebtorBalanceList>>
     {
+        [ApiMember(Name = "ResourceId", ParameterType = "query", DataType = "int", Description = "Resource ID", IsRequired = true)]
+        public int ResourceId { get; set; }
     }
 }

@@ -52,7 +52,7 @@ namespace FennoRel.Follow_Up.ServiceModel.Requests
         public int? ResourceId { get; set; }
 
         [ApiMember(Name = "Comment", ParameterType = "query", DataType = "string", Description = "Comment", IsRequired = true)]
-        public int Comment { get; set; }
+        public string Comment { get; set; }
     }
 
     /// <summary>

@@ -31,7 +31,7 @@ namespace FennoRel.Follow_Up.ServiceModel.Requests
         public int Id { get; set; }
 
         [ApiMember(Name = "Comment", ParameterType = "path", DataType = "String", Description = "Comment the entry you wish to reject", IsRequired = false)]
-        public int Comment { get; set; }
+        public string Comment { get; set; }
     }
 
     /// <summary>

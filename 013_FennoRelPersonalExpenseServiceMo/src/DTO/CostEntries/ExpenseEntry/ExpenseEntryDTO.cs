@@ -187,10 +187,10 @@ namespace FennoRel.PersonalExpense.ServiceModel.DTO.CostEntries.ExpenseEntry
     public class ExpenseEntryTypeExpenseEntryTypeCompJoinDTO
     {
         /// <summary>
-        /// BelongTo tells OrmLite to fill this column from ExpenseEntryTypeCompDTO when the join is
-        /// projected into this type.
+        /// BelongTo tells OrmLite to fill this column from ExpenseEntryTypeDTO when the join is
+        /// projected into this type, so a type with no company row keeps its id.
         /// </summary>
-        [BelongTo(typeof(ExpenseEntryTypeCompDTO))]
+        [BelongTo(typeof(ExpenseEntryTypeDTO))]
         [PrimaryKey]
         public int ExpenseEntryTypeId { get; set; }
         public string Title { get; set; }

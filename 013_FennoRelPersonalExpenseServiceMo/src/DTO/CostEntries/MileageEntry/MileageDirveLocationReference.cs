@@ -11,14 +11,11 @@ namespace FennoRel.PersonalExpense.ServiceModel.DTO.CostEntries.MileageEntry
     public class MileageDirveLocationReference
     {
         /// <summary>
-        /// AutoIncrement is set on three properties here, including both key columns. The actual
-        /// key values come from the locations being paired.
+        /// The key values come from the locations being paired; only RecId is generated.
         /// </summary>
         [PrimaryKey]
-        [AutoIncrement]
         [Alias("LocA")]
         public int LocationA { get; set; }
-        [AutoIncrement]
         [PrimaryKey]
         [Alias("LocB")]
         public int LocationB { get; set; }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using ServiceStack;
 using FennoRel.PersonalExpense.ServiceModel.DTO.CostEntries.MaterialEntry;
 
@@ -7,7 +8,7 @@ namespace FennoRel.PersonalExpense.ServiceModel.Request.CostEntries.MaterialEntr
     /// Takes no parameters and returns the list of materials.
     /// </summary>
     [Route("/personalexpense/materialentry/materials", Verbs = "Get")]
-    public class MaterialEntryMaterialsRequest : IReturn<MaterialDTO>
+    public class MaterialEntryMaterialsRequest : IReturn<List<MaterialDTO>>
     {        
     }
 }

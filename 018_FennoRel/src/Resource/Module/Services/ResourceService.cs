@@ -198,9 +198,9 @@ namespace FennoRel.Resource.Module.Services
                 throw new FennoRelMessageException("User not found");
             }
         }
-        public ResourceDTO Get(EmployeesRequest request)
+        public List<ResourceDTO> Get(EmployeesRequest request)
         {
-            return Db.SingleFmt<ResourceDTO>("select ress.*, CompId, PostId from ress inner join emp on emp.empid = ress.ressid");
+            return Db.SelectFmt<ResourceDTO>("select ress.*, CompId, PostId from ress inner join emp on emp.empid = ress.ressid");
         }
         #endregion
 

@@ -293,9 +293,9 @@ namespace FennoRel.Resources.Module.Services
             throw new FennoRelMessageException("User not found");
         }
 
-        public Resource Get(EmployeesRequest request)
+        public List<Resource> Get(EmployeesRequest request)
         {
-            return Db.SingleFmt<Resource>("select ress.*, CompId, PostId from ress inner join emp on emp.empid = ress.ressid");
+            return Db.SelectFmt<Resource>("select ress.*, CompId, PostId from ress inner join emp on emp.empid = ress.ressid");
         }
 
         public ProspectDTO Get(ProspectByIdRequest request)
@@ -416,7 +416,7 @@ namespace FennoRel.Resources.Module.Services
 
         public ResourceCommonDTO Get(MediaBussinessRequest request)
         {
-            return Db.Single<ResourceCommonDTO>(x => x.Id == request.Id);
+            return Db.Single<ResourceCommonDTO>(x => x.TypeId == (int)ResourceType.MediaBusiness && x.Id == request.Id);
         }
 
         public List<ResourceCommonDTO> Get(OthersRequest request)

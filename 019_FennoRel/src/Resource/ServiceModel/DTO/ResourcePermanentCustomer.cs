@@ -11,16 +11,12 @@ namespace FennoRel.Resource.ServiceModel.DTO
     {
         [Alias("RecId")]
         [AutoIncrement]
+        [PrimaryKey]
         public int Id { get; set; }
 
-        /// <summary>
-        /// With two PrimaryKey properties OrmLite uses only one as the key for by-id operations.
-        /// </summary>
-        [PrimaryKey]
         [Alias("SelID")]
         public int CompanyId { get; set; }
 
-        [PrimaryKey]
         [Alias("KundeRessID")]
         public int CustomerId { get; set; }
     }

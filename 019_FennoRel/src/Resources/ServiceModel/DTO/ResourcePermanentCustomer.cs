@@ -4,22 +4,21 @@ using ServiceStack.DataAnnotations;
 namespace FennoRel.Resources.ServiceModel.DTO
 {
     /// <summary>
-    /// This table links a company (SelID) to a customer resource (KundeRessID). The pair forms the
-    /// key, and RecId is generated.
+    /// This table links a company (SelID) to a customer resource (KundeRessID). RecId is the
+    /// generated key of one link.
     /// </summary>
     [Alias("RessSelPermanetKunde")]
     public class ResourcePermanentCustomer
     {
         [Alias("SelID")]
-        [PrimaryKey]
         public int CompanyId { get; set; }
         
         [Alias("KundeRessID")]
-        [PrimaryKey]
         public int CustomerId { get; set; }
 
         [Alias("RecId")]
         [AutoIncrement]
+        [PrimaryKey]
         public int Id { get; set; }
     }
 }

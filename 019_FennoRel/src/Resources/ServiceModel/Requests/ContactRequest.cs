@@ -44,12 +44,8 @@ namespace FennoRel.Resources.ServiceModel.Requests
         public string Email { get; set; }
     }
 
-    /// <summary>
-    /// The route says it returns all contacts, but it is declared to return a single ContactDTO,
-    /// and typed clients deserialize it that way.
-    /// </summary>
     [Route("/resource/contacts", "GET", Summary = "Gets all contacts.")]
-    public class ContactsRequest : IReturn<ContactDTO>
+    public class ContactsRequest : IReturn<List<ContactDTO>>
     {}
 
     /// <summary>

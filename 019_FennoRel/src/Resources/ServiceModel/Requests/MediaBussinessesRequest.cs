@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using ServiceStack;
 using FennoRel.Resources.ServiceModel.DTO;
 
@@ -7,7 +8,7 @@ namespace FennoRel.Resources.ServiceModel.Requests
     /// No parameters; every media business resource is returned.
     /// </summary>
     [Route("/Resource/mediabusinesses", "GET", Summary = "Gets all the media business resources.")]
-    public class MediaBussinessesRequest : IReturn<ResourceCommonDTO>
+    public class MediaBussinessesRequest : IReturn<List<ResourceCommonDTO>>
     {
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using ServiceStack;
 using ServiceStack.DataAnnotations;
 using FennoRel.Resource.ServiceModel.DTO;
@@ -17,11 +18,8 @@ namespace FennoRel.Resource.ServiceModel.Requests.Employee
     }
 
 
-    /// <summary>
-    /// Declares a single ResourceDTO as its return type although the route is plural.
-    /// </summary>
     [Route("/resource/employees", Verbs = "GET")]
-    public class EmployeesRequest : IReturn<ResourceDTO>
+    public class EmployeesRequest : IReturn<List<ResourceDTO>>
     {
         public int CompanyId { get; set; }
     }

@@ -1,5 +1,6 @@
 using FennoRel.Resources.ServiceModel.DTO;
 using ServiceStack;
+using System.Collections.Generic;
 
 namespace FennoRel.Resources.ServiceModel.Requests.Employee
 {
@@ -7,7 +8,7 @@ namespace FennoRel.Resources.ServiceModel.Requests.Employee
     /// CompanyId is not in the route, so it binds from the query string.
     /// </summary>
     [Route("/resource/employees", "GET")]
-    public class EmployeesRequest : IReturn<DTO.Resource>
+    public class EmployeesRequest : IReturn<List<DTO.Resource>>
     {
         public int CompanyId { get; set; }
     }
