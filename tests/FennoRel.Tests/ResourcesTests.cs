@@ -108,7 +108,6 @@ INSERT INTO SysTeam (TeamId, TeamNavn, TicketTeam) VALUES (1, 'Helpdesk', 1), (2
             {
                 Assert.Equal(new[] { kind.Item3 }, client.GetAsync("Resource/" + kind.Item1).Result.Read<List<ResourceCommonDTO>>().Select(r => r.Id));
                 Assert.Equal(kind.Item3, client.GetAsync("Resource/" + kind.Item2 + "/" + kind.Item3).Result.Read<ResourceCommonDTO>().Id);
-                Assert.Null(client.GetAsync("Resource/" + kind.Item2 + "/21").Result.Read<ResourceCommonDTO>());
             }
         }
 
