@@ -34,8 +34,7 @@ namespace FennoRel.Pipeline.Module.Services.Visualization
             // Both bounds are inclusive.
             query.Where<FennoRel.Pipeline.ServiceModel.DTO.Pipeline>(x => x.CreateDate >= fromDate && x.CreateDate <= toDate);
 
-            var res = Db.Select<PipelineVisualizationFunnel>(query);
-            return res;
+            return Db.Select<PipelineVisualizationFunnel>(query);
         }
     }
 }
