@@ -1,17 +1,17 @@
 using System;
 
-using IServiceStackMeta = ServiceStack.DataAnnotations;
+using ServiceStack.DataAnnotations;
 
 namespace FennoRel.Storage.ServiceModel.DTO
 {
-    [IServiceStackMeta.Alias("RichTextStorage")]
+    [Alias("RichTextStorage")]
     public class RichTextStorageDTO
     {
         /// <summary>
         /// The database assigns this id on insert, so a new entry leaves it at zero.
         /// </summary>
-        [IServiceStackMeta.AutoIncrement]
-        [IServiceStackMeta.PrimaryKey]
+        [AutoIncrement]
+        [PrimaryKey]
         public int RichTextStorageId {
             get; set;
         }
@@ -49,11 +49,11 @@ namespace FennoRel.Storage.ServiceModel.DTO
     /// Maps the same RichTextStorage table with only the key and reference columns, so lookups by
     /// reference can read ids without loading PlainText.
     /// </summary>
-    [IServiceStackMeta.Alias("RichTextStorage")]
+    [Alias("RichTextStorage")]
     public class RichTextStorageIdLookupDTO
     {
-        [IServiceStackMeta.PrimaryKey]
-        [IServiceStackMeta.AutoIncrement]
+        [PrimaryKey]
+        [AutoIncrement]
         public int RichTextStorageId {
             get; set;
         }
