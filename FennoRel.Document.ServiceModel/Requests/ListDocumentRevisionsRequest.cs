@@ -8,7 +8,7 @@ namespace FennoRel.Document.ServiceModel.Requests
     /// Same RefType and RefId pair as retrieve, so revision ids listed here match the Revision
     /// query value there.
     /// </summary>
-    [ApiAttribute("List document revisions")]
+    [Api("List document revisions")]
     [Route("/document/revisions", "GET")]
     public class ListDocumentRevisionsRequest : IReturn<List<DocumentRevisionDTO>>
     {

@@ -8,7 +8,7 @@ namespace FennoRel.Document.ServiceModel.Requests
     /// Implementing IRequiresRequestStream makes ServiceStack hand over the raw body stream instead
     /// of deserializing it, so RefType, RefId and Format come from the query string.
     /// </summary>
-    [ApiAttribute("Save document.")]
+    [Api("Save document.")]
     [Route("/document", "POST, PUT")]
     public class SaveDocumentRequest : IRequiresRequestStream
     {
