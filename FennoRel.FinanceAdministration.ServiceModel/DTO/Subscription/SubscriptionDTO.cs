@@ -1,7 +1,6 @@
 using ServiceStack;
 using ServiceStack.DataAnnotations;
 using System;
-using FennoRel.FinanceAdministration.ServiceModel.DTO.Subscription;
 
 namespace FennoRel.FinanceAdministration.ServiceModel.DTO.Subscription
 {

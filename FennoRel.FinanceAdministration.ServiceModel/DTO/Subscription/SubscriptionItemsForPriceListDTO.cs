@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using ServiceStack.DataAnnotations;
 
 namespace FennoRel.FinanceAdministration.ServiceModel.DTO.Subscription
 {
@@ -17,25 +18,25 @@ namespace FennoRel.FinanceAdministration.ServiceModel.DTO.Subscription
     /// </summary>
     public class SubscriptionItemForPriceListDTO
     {
-        [ServiceStack.DataAnnotations.Alias("ItemId")]
+        [Alias("ItemId")]
         public int Id { get; set; }
-        [ServiceStack.DataAnnotations.Alias("ItemName")]
+        [Alias("ItemName")]
         public string Name { get; set; }
-        [ServiceStack.DataAnnotations.Alias("Descr")]
+        [Alias("Descr")]
         public string Description { get; set; }
         public string Category { get; set; }
-        [ServiceStack.DataAnnotations.Alias("CUR")]
+        [Alias("CUR")]
         public string Currency { get; set; }
         /// <summary>
         /// Non-nullable decimals read as zero when no price is set.
         /// </summary>
-        [ServiceStack.DataAnnotations.Alias("DefaultPriceOneOff")]
+        [Alias("DefaultPriceOneOff")]
         public decimal OneTimePrice { get; set; }
-        [ServiceStack.DataAnnotations.Alias("DefaultSubsFeePrice")]
+        [Alias("DefaultSubsFeePrice")]
         public decimal MonthlyPrice { get; set; }
-        [ServiceStack.DataAnnotations.Alias("MinimumQty")]
+        [Alias("MinimumQty")]
         public int? MinimumQuantity { get; set; }
-        [ServiceStack.DataAnnotations.Alias("MaximumQuantity")]
+        [Alias("MaximumQuantity")]
         public int? MaximumQuantity { get; set; }
         /// <summary>
         /// Kept as a string; it is not numeric here.
