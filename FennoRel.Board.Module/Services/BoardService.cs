@@ -14,14 +14,12 @@ namespace FennoRel.Board.Module.Services
     {
         public List<BoardDTO> Get(BoardsRequest request)
         {
-            var boards = Db.Select<BoardDTO>();
-            return boards;
+            return Db.Select<BoardDTO>();
         }
 
         public BoardDTO Get(BoardRequest request)
         {
-            var board = Db.Single<BoardDTO>(x => x.Id == request.Id);
-            return board;
+            return Db.Single<BoardDTO>(x => x.Id == request.Id);
         }
 
         public CardDTO Get(CardRequest request)
