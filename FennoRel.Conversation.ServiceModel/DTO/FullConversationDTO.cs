@@ -24,13 +24,13 @@ namespace FennoRel.Conversation.ServiceModel.DTO
         /// Excluded from table mapping; these collections are filled separately and never read or
         /// written as columns.
         /// </summary>
-        [IgnoreAttribute]
+        [Ignore]
         public IEnumerable<ConversationCommentItemDTO> Comments { get; set; }
 
-        [IgnoreAttribute]
+        [Ignore]
         public IEnumerable<ConversationsResourceWithName> Resources { get; set; }
 
-        [IgnoreAttribute]
+        [Ignore]
         public IEnumerable<TagDTO> Tags { get; set; }
     }
 }

@@ -9,7 +9,7 @@ namespace FennoRel.Conversation.ServiceModel.Requests
     /// <summary>
     /// The ResourceId segment appears only in the first route, so ResourceId stays null on the second.
     /// </summary>
-    [ApiAttribute("Get the resources on a conversation")]
+    [Api("Get the resources on a conversation")]
     [Route("/conversation/{ConversationId}/resources/{ResourceId}", "GET")]
     [Route("/conversation/{ConversationId}/resources", "GET")]
     public class ConversationResourcesListRequest : IReturn<List<ConversationsResource>>

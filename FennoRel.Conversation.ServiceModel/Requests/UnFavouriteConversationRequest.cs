@@ -7,7 +7,7 @@ namespace FennoRel.Conversation.ServiceModel.Requests
 	/// <summary>
 	/// The route segment is spelled unfavorite, while the class name uses favourite.
 	/// </summary>
-	[ApiAttribute("Mark a conversation as read")]
+	[Api("Mark a conversation as read")]
 	[Route("/conversation/{ConversationId}/unfavorite", Verbs = "POST,PUT")]
 	public class UnFavouriteConversationRequest
 	{

@@ -7,7 +7,7 @@ namespace FennoRel.Conversation.ServiceModel.Requests
     /// <summary>
     /// The RefType segment is optional; the shorter route leaves it null.
     /// </summary>
-    [ApiAttribute("Get latest conversation comment")]
+    [Api("Get latest conversation comment")]
     [Route("/conversation/{Id}/{RefType}/last", "GET")]
     [Route("/conversation/{Id}/last", "GET")]
     public class ConversationLatestRequest : IReturn<ConversationsLatestCommentDTO>

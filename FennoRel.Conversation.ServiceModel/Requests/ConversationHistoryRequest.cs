@@ -10,7 +10,7 @@ namespace FennoRel.Conversation.ServiceModel.Requests
 	/// <summary>
 	/// Lists conversations the given resource has written on.
 	/// </summary>
-	[ApiAttribute("Gets the history of a single user. All conversations that user has written on")]
+	[Api("Gets the history of a single user. All conversations that user has written on")]
 	[Route("/conversation/history/{ResourceId}", "GET")]
 	public class ConversationHistoryRequest : IReturn<List<ConversationListItemDTO>>
 	{

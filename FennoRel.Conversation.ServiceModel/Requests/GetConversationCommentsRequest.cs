@@ -9,7 +9,7 @@ namespace FennoRel.Conversation.ServiceModel.Requests
     /// <summary>
     /// Null or empty ConversationIds leaves the selection to the current user's subscriptions.
     /// </summary>
-    [ApiAttribute("Get all comments the current user is subscribed to")]
+    [Api("Get all comments the current user is subscribed to")]
     [Route("/conversation/comments", Verbs = "GET")]
     public class GetConversationCommentsRequest : IReturn<List<ConversationCommentItemDTO>>
     {

@@ -17,7 +17,7 @@ namespace FennoRel.Conversation.ServiceModel.Requests
     /// IsPrivate (boolean)
     ///
     /// </summary>
-    [ApiAttribute("Create a new conversation comment")]
+    [Api("Create a new conversation comment")]
     [Route("/conversation/{ConversationId}/comment", "PUT")]
     public class PutConversationCommentRequest
     {

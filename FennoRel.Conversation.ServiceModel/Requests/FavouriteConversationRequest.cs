@@ -7,7 +7,7 @@ namespace FennoRel.Conversation.ServiceModel.Requests
     /// <summary>
     /// Sets the favourite flag for the current user.
     /// </summary>
-    [ApiAttribute("Mark a conversation as read")]
+    [Api("Mark a conversation as read")]
     [Route("/conversation/{ConversationId}/favourite", Verbs = "POST,PUT")]
     public class FavouriteConversationRequest : IReturnVoid
     {

@@ -7,7 +7,7 @@ namespace FennoRel.Conversation.ServiceModel.Requests
     /// <summary>
     /// Reverses markasread for the current user.
     /// </summary>
-    [ApiAttribute("Mark a conversation as read")]
+    [Api("Mark a conversation as read")]
     [Route("/conversation/{ConversationId}/markasunread", Verbs = "POST,PUT")]
     public class MarkConversationAsUnReadRequest : IReturnVoid
     {

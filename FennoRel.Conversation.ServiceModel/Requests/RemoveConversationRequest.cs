@@ -6,11 +6,11 @@ using FennoRel.Conversation.ServiceModel.DTO;
 namespace FennoRel.Conversation.ServiceModel.Requests
 {
     /// <summary>
-    /// Adds the conversation to the calling user's subscriptions.
+    /// Hides the conversation from the inbox while keeping the subscription.
     /// </summary>
-    [Route("/conversation/{ConversationId}/subscribe", Verbs = "POST,PUT")]
-    [ApiAttribute("add converstaion to the user")]
-    public class SubscribeConversationRequest
+    [Route("/conversation/{ConversationId}/remove", Verbs = "POST,PUT")]
+    [Api("Remove converstaion from the inbox, but dont unsubscribe")]
+    public class RemoveConversationRequest
     {
         public int ConversationId { get; set; }
     }

@@ -10,7 +10,7 @@ namespace FennoRel.Conversation.ServiceModel.Requests
 	/// Listing with inbox extras such as unread count and topic.
 	/// </summary>
 	[Route("/conversation/conversationlist", "GET")]
-	[ApiAttribute("Get a list of all conversations, including extra data for inbox, unread count, topic etc etc")]
+	[Api("Get a list of all conversations, including extra data for inbox, unread count, topic etc etc")]
 	public class ConversationListRequest : IReturn<List<ConversationListItemDTO>>
 	{
 		/// <summary>

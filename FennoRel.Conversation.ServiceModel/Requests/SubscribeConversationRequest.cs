@@ -6,11 +6,11 @@ using FennoRel.Conversation.ServiceModel.DTO;
 namespace FennoRel.Conversation.ServiceModel.Requests
 {
     /// <summary>
-    /// Hides the conversation from the inbox while keeping the subscription.
+    /// Adds the conversation to the calling user's subscriptions.
     /// </summary>
-    [Route("/conversation/{ConversationId}/remove", Verbs = "POST,PUT")]
-    [ApiAttribute("Remove converstaion from the inbox, but dont unsubscribe")]
-    public class RemoveConversationRequest
+    [Route("/conversation/{ConversationId}/subscribe", Verbs = "POST,PUT")]
+    [Api("add converstaion to the user")]
+    public class SubscribeConversationRequest
     {
         public int ConversationId { get; set; }
     }

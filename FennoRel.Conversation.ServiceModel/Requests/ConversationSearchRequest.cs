@@ -11,7 +11,7 @@ namespace FennoRel.Conversation.ServiceModel.Requests
     /// <summary>
     /// Search over conversations; all filters are optional query parameters and may be combined.
     /// </summary>
-    [ApiAttribute("Gets the history of a single user. All conversations that user has written on")]
+    [Api("Gets the history of a single user. All conversations that user has written on")]
     [Route("/conversation/search", "GET")]
     public class ConversationSearchRequest : IReturn<List<ConversationListItemDTO>>
     {

@@ -7,7 +7,7 @@ namespace FennoRel.Conversation.ServiceModel.Requests
     /// <summary>
     /// Returns a single count of unread comments for the resource in the path.
     /// </summary>
-    [ApiAttribute("Get unread count for a user")]
+    [Api("Get unread count for a user")]
     [Route("/conversation/{ResourceId}/unread", Verbs = "GET")]
     public class UnreadCommentsRequest : IReturn<int>
     {

@@ -8,7 +8,7 @@ namespace FennoRel.Conversation.ServiceModel.Requests
     /// <summary>
     /// Id is the ReferenceType value.
     /// </summary>
-    [ApiAttribute("Get a conversationReference")]
+    [Api("Get a conversationReference")]
     [Route("/conversation/conversationReference/{Id}", "GET")]
     public class ConversationReferenceRequest : IReturn<ConversationReferenceDTO>
     {

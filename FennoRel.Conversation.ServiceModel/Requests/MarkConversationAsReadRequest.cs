@@ -7,7 +7,7 @@ namespace FennoRel.Conversation.ServiceModel.Requests
     /// <summary>
     /// Accepts either POST or PUT, so clients may use either verb.
     /// </summary>
-    [ApiAttribute("Mark a conversation as read")]
+    [Api("Mark a conversation as read")]
     [Route("/conversation/{ConversationId}/markasread", Verbs = "POST,PUT")]
     public class MarkConversationAsReadRequest : IReturnVoid
     {

@@ -7,7 +7,7 @@ namespace FennoRel.Conversation.ServiceModel.Requests
     /// <summary>
     /// Acts on the calling user unless ResourceId names another resource.
     /// </summary>
-    [ApiAttribute("Unsubscribe yourself or a given user from a conversation")]
+    [Api("Unsubscribe yourself or a given user from a conversation")]
     [Route("/conversation/{ConversationId}/unsubscribe", Verbs = "POST,PUT")]
     public class UnsubscribeConversationRequest 
     {

@@ -7,7 +7,7 @@ namespace FennoRel.Conversation.ServiceModel.Requests
     /// <summary>
     /// Creates a conversation and returns its new id.
     /// </summary>
-    [ApiAttribute("Insert a conversation")]
+    [Api("Insert a conversation")]
     [Route("/conversation", "PUT")]
     public class InsertConversationRequest : IReturn<int>
     {

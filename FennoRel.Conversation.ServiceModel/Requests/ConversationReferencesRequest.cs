@@ -9,7 +9,7 @@ namespace FennoRel.Conversation.ServiceModel.Requests
     /// <summary>
     /// Takes no parameters and returns all reference types.
     /// </summary>
-    [ApiAttribute("Get a list of all conversationReference")]
+    [Api("Get a list of all conversationReference")]
     [Route("/conversation/conversationReferences", "GET")]
     public class ConversationReferencesRequest : IReturn<List<ConversationReferenceDTO>>
     {

@@ -7,7 +7,7 @@ namespace FennoRel.Conversation.ServiceModel.Requests
     /// <summary>
     /// Inherits every FullConversationDTO member, so the request also carries those properties.
     /// </summary>
-    [ApiAttribute("Gets the conversation and single comment to be used in the Notification System.")]
+    [Api("Gets the conversation and single comment to be used in the Notification System.")]
     [Route("/conversation/notification/{Id}", "GET")]
     public class ConversationNotificationRequest : FullConversationDTO
     {

@@ -8,8 +8,8 @@ namespace FennoRel.Conversation.ServiceModel.Requests
     /// <summary>
     /// Carries no filters; every conversation is returned.
     /// </summary>
-    [ApiAttribute("Get a list of all conversations")]
-    [RouteAttribute("/conversation/conversations", "GET")]
+    [Api("Get a list of all conversations")]
+    [Route("/conversation/conversations", "GET")]
     public class ConversationsRequest : IReturn<List<ConversationDTO>>
     {
     }
