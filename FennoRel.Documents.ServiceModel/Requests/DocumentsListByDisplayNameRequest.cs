@@ -9,10 +9,10 @@ namespace FennoRel.Documents.ServiceModel.Requests
     /// entries.
     /// </summary>
     [Route("/documents/info/display", "GET")]
-    [ApiAttribute(Description = "Gets a list of documents at the requested path, created using display names.")]   
+    [Api(Description = "Gets a list of documents at the requested path, created using display names.")]   
     public class DocumentsListByDisplayNameRequest : IReturn<List<DocumentWithParentDTO>>
     {
-        [ApiMemberAttribute(Name = "DisplayNamePath", ParameterType = "query", DataType = "string", IsRequired = true)]
+        [ApiMember(Name = "DisplayNamePath", ParameterType = "query", DataType = "string", IsRequired = true)]
         public string DisplayNamePath { get; set; }
     }
 }

@@ -8,16 +8,16 @@ namespace FennoRel.Documents.ServiceModel.Requests
     /// required.
     /// </summary>
     [Route("/documents/info/unique", "GET")]
-    [ApiAttribute(Description = "Gets the document with the requested unique id")]
+    [Api(Description = "Gets the document with the requested unique id")]
     public class DocumentsByUniqueIdRequest : IReturn<DocumentWithParentDTO>
     {
-        [ApiMemberAttribute(Name = "UniqueId", ParameterType = "query", DataType = "string", IsRequired = true)]
+        [ApiMember(Name = "UniqueId", ParameterType = "query", DataType = "string", IsRequired = true)]
         public string UniqueId { get; set; }
 
         /// <summary>
         /// Being a non-nullable int, an omitted value binds as zero.
         /// </summary>
-        [ApiMemberAttribute(Name = "StorageProviderId", ParameterType = "query", DataType = "integer", IsRequired = true)]
+        [ApiMember(Name = "StorageProviderId", ParameterType = "query", DataType = "integer", IsRequired = true)]
         public int StorageProviderId { get; set; }
 
     }
