@@ -10,7 +10,7 @@ namespace FennoRel.Follow_Up.ServiceModel.DTOs
     public class FollowUpPersonalExpensesDTO
     {
         [Alias("RecID")]
-        [PrimaryKeyAttribute]
+        [PrimaryKey]
         public int Id { get; set; }
 
         [Alias("EmployeeID")]

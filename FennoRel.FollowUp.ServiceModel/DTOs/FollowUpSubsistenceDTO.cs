@@ -9,8 +9,8 @@ namespace FennoRel.FollowUp.ServiceModel.DTOs
     [Alias(@"GetJobSubsistenceForApproval")]
     public class FollowUpSubsistenceDTO
     {
-        [PrimaryKeyAttribute]
-        [AutoIncrementAttribute]
+        [PrimaryKey]
+        [AutoIncrement]
         [Alias("JobSubsistenceAllowanceId")]
         public int Id { get; set; }
 

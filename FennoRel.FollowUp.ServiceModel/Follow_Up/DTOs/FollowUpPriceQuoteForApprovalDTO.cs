@@ -10,8 +10,8 @@ namespace FennoRel.Follow_Up.ServiceModel.DTOs
     [Alias(@"GetJobPriceForApproval")]
     public class FollowUpPriceQuoteForApprovalDTO
     {
-        [PrimaryKeyAttribute]
-        [AutoIncrementAttribute]
+        [PrimaryKey]
+        [AutoIncrement]
         public int RowId { get; set; }
 
         [Alias("PriceId")]
