@@ -9,7 +9,7 @@ namespace FennoRel.PersonalExpense.ServiceModel.Request.TimeEntry
     /// </summary>
     [Route("/personalexpense/timeentry/sheet/{ResourceId}/")]
     [Route("/personalexpense/timeentry/sheet/{ResourceId}/{SequenceNumber}")]
-    [ApiAttribute("Not sure what to write here...")]
+    [Api("Not sure what to write here...")]
     public class TimeSheetRequest
     {
         [ApiMember(Description = "Resource id to look at", IsRequired = true, DataType = "int", ParameterType = "query")]

@@ -10,7 +10,7 @@ namespace FennoRel.PersonalExpense.ServiceModel.Request.TimeEntry
     /// No route segment holds ResourceId even though its ApiMember says path; all filters are
     /// optional.
     /// </summary>
-    [ApiAttribute("Get a list of raw Time Entry records")]
+    [Api("Get a list of raw Time Entry records")]
     [Route("/personalexpense/timeentries/raw")]
     public class RawTimeEntriesRequest: IReturn<List<TimeRegDTO>>
     {

@@ -8,7 +8,7 @@ namespace FennoRel.PersonalExpense.ServiceModel.Request.TimeEntry
     /// Date and SequenceNumber both bind from path segments, although the ApiMember says query.
     /// </summary>
     [Route("/personalexpense/timeentry/day/{Date}/{SequenceNumber}", "GET")]
-    [ApiAttribute("Get a list for all time entries for a given date")]
+    [Api("Get a list for all time entries for a given date")]
     public class TimeEntryDayRequest
     {
         public DateTime Date { get; set;}

@@ -6,7 +6,7 @@ namespace FennoRel.PersonalExpense.ServiceModel.Request.TimeEntry
     /// <summary>
     /// The route places Id in the path even though its ApiMember says query.
     /// </summary>
-    [ApiAttribute("Get a raw Time Entry record")]
+    [Api("Get a raw Time Entry record")]
     [Route("/personalexpense/timeentry/{Id}/raw")]
     public class RawTimeEntryRequest : IReturn<TimeRegDTO>
     {

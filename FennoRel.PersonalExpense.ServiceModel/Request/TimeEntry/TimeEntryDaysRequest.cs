@@ -8,7 +8,7 @@ namespace FennoRel.PersonalExpense.ServiceModel.Request.TimeEntry
     /// Date is bound from the path segment and parsed as a DateTime.
     /// </summary>
     [Route("/personalexpense/timeentry/day/{Date}", "GET")]
-    [ApiAttribute("Get a list for all time entries for a given date")]
+    [Api("Get a list for all time entries for a given date")]
     public class TimeEntryDaysRequest
     {
         public DateTime Date { get; set; }

@@ -3,7 +3,7 @@ using ServiceStack;
 namespace FennoRel.PersonalExpense.ServiceModel.Request.TimeEntry
 {
     [Route("/personalexpense/timeentry/allowed/jobs", "GET")]
-    [ApiAttribute("Get all jobs that an user has access to do time entry upon")]
+    [Api("Get all jobs that an user has access to do time entry upon")]
     public class TimeEntryAllowedJobsRequest
     {
         [ApiMember(Description = "Resource id to look at, defualt to current user if undefined", IsRequired = true, DataType = "int", ParameterType = "query")]

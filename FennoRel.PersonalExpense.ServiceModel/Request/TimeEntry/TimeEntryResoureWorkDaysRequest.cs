@@ -7,7 +7,7 @@ namespace FennoRel.PersonalExpense.ServiceModel.Request.TimeEntry
     /// ResourceId is bound from the path, while Start and End must come from the query.
     /// </summary>
     [Route("/personalexpense/timeentry/workdays/{ResourceId}")]
-    [ApiAttribute("Get work days in given period")]
+    [Api("Get work days in given period")]
     public class TimeEntryResoureWorkDaysRequest : IReturn<int>
     {
         [ApiMember(Description = "Resource id to look at", IsRequired = true, DataType = "int", ParameterType = "path")]

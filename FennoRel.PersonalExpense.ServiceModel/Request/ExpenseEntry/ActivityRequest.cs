@@ -1,14 +1,11 @@
 using ServiceStack;
 
 namespace FennoRel.PersonalExpense.ServiceModel.Request.ExpenseEntry {
-    [RouteAttribute("/personalexpense/expenseentry/Activity/{Id}")]
-    public class ActivityRequest : IReturn<FennoRel.PersonalExpense.ServiceModel.DTO.ExpenseEntry.ActivityDTO>, IReturn {
+    [Route("/personalexpense/expenseentry/Activity/{Id}")]
+    public class ActivityRequest : IReturn<FennoRel.PersonalExpense.ServiceModel.DTO.ExpenseEntry.ActivityDTO> {
         /// <summary>
         /// Bound from the {Id} route segment, so the property name must match the placeholder.
         /// </summary>
         public int Id { get; set; }
-
-        public ActivityRequest() {
-        }
     }
 }

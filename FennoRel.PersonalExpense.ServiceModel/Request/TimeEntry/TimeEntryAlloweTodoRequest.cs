@@ -6,7 +6,7 @@ namespace FennoRel.PersonalExpense.ServiceModel.Request.TimeEntry
     /// The ApiMember marks ResourceId as required, but it is nullable and its own description says
     /// it defaults to the current user.
     /// </summary>
-    [ApiAttribute("Get all entries, an user has access to do time entry upon")]
+    [Api("Get all entries, an user has access to do time entry upon")]
     [Route("/personalexpense/timeentry/allowed/todos", "GET")]
     public class TimeEntryAlloweTodoRequest
     {

@@ -17,7 +17,7 @@ namespace FennoRel.PersonalExpense.ServiceModel.Request.CostEntries.ExpenseEntry
         /// Gets or sets the BOXI expense entry id.
         /// Note that this will be assigned programmatically (NOT BY THE USERS)! 
         /// </summary>
-        [IgnoreAttribute]
+        [Ignore]
         public int Id { get; set; }
 
         /// <summary>

@@ -5,7 +5,7 @@ namespace FennoRel.PersonalExpense.ServiceModel.Request.TimeEntry
     /// <summary>
     /// ResourceId is nullable, so it can be left out of the query.
     /// </summary>
-    [ApiAttribute("Get all entries, a user has access to do time entry upon")]
+    [Api("Get all entries, a user has access to do time entry upon")]
     [Route("/personalexpense/timeentry/allowed/history", "GET")]
     public class TimeEntryAllowedHistoryRequest
     {
