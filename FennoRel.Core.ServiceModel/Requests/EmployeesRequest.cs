@@ -8,7 +8,7 @@ namespace FennoRel.Core.ServiceModel.Requests
 	/// Empty body: the route takes no parameters; IReturn fixes the response as a list of
 	/// EmployeeDTO.
 	/// </summary>
-	[ApiAttribute("Get a list of all employees in the system")]
+	[Api("Get a list of all employees in the system")]
     [Route("/core/employees")]
     public class EmployeesRequest : IReturn<List<EmployeeDTO>>
     {
