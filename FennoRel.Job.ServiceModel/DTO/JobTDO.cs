@@ -3,15 +3,15 @@ using ServiceStack.DataAnnotations;
 namespace FennoRel.Job.ServiceModel.DTO
 {
 
-    [AliasAttribute("Job")]
+    [Alias("Job")]
     public class JobTDO
     {
         /// <summary>
         /// No alias, so the column name must match JobID exactly.
         /// </summary>
-        [PrimaryKeyAttribute]
+        [PrimaryKey]
         public int JobID { get; set; }
-        [AliasAttribute("JobNavn")]
+        [Alias("JobNavn")]
         public string JobName { get; set; }
     }
 

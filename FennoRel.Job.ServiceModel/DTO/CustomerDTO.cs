@@ -3,39 +3,39 @@ using ServiceStack.DataAnnotations;
 namespace FennoRel.Job.ServiceModel.DTO
 {
 
-    [AliasAttribute("Cust")]
+    [Alias("Cust")]
     public class CustomerDTO
     {
         /// <summary>
         /// Maps the Id property onto the CustId column of the Cust table; queries go by the alias,
         /// not the property name.
         /// </summary>
-        [AliasAttribute("CustId")]
+        [Alias("CustId")]
         public int Id { get; set; }
-        [AliasAttribute("CustName")]
+        [Alias("CustName")]
         public string CustomerName { get; set; }
-        [AliasAttribute("Tel1")]
+        [Alias("Tel1")]
         public string Telephone { get; set; }
-        [AliasAttribute("Webadr")]
+        [Alias("Webadr")]
         public string WebAddress { get; set; }
         /// <summary>
         /// Contact fields are read from the RessDTO table through BelongTo, so a query must join
         /// that table.
         /// </summary>
-        [BelongToAttribute(typeof(RessDTO))]
-        [AliasAttribute("RessNavn")]
+        [BelongTo(typeof(RessDTO))]
+        [Alias("RessNavn")]
         public string ContactName { get; set; }
         /// <summary>
         /// Uses the same Tel1 alias as Telephone, but BelongTo resolves it against RessDTO.
         /// </summary>
-        [AliasAttribute("Tel1")]
-        [BelongToAttribute(typeof(RessDTO))]
+        [Alias("Tel1")]
+        [BelongTo(typeof(RessDTO))]
         public string ContactPhone { get; set; }
-        [AliasAttribute("TelMobil")]
-        [BelongToAttribute(typeof(RessDTO))]
+        [Alias("TelMobil")]
+        [BelongTo(typeof(RessDTO))]
         public string ContactMobile { get; set; }
-        [BelongToAttribute(typeof(RessDTO))]
-        [AliasAttribute("Email")]
+        [BelongTo(typeof(RessDTO))]
+        [Alias("Email")]
         public string ContactEmail { get; set; }
     }
 
