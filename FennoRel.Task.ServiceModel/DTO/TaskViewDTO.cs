@@ -86,10 +86,10 @@ namespace FennoRel.Task.ServiceModel.DTO
         /// <summary>
         /// Read from the TaskViewFilter join; null when no filter row matches the task.
         /// </summary>
-        [BelongToAttribute(typeof(TaskViewFilterDTO))]
+        [BelongTo(typeof(TaskViewFilterDTO))]
         public int? TaskView { get; set; }
 
-        [BelongToAttribute(typeof(TaskViewFilterDTO))]
+        [BelongTo(typeof(TaskViewFilterDTO))]
         public System.DateTime? CreateDate { get; set; }
 
         [BelongTo(typeof(TaskViewFilterDTO))]
