@@ -1,4 +1,3 @@
-using FennoRel.Resources.ServiceModel.DTO;
 using ServiceStack;
 using ServiceStack.DataAnnotations;
 
