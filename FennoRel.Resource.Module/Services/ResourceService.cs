@@ -122,8 +122,7 @@ namespace FennoRel.Resource.Module.Services
             if (Request.Headers["If-Modified-Since"] != null && pic.LastUpdated.AddMilliseconds(-pic.LastUpdated.Millisecond).ToUniversalTime() <= DateTime.ParseExact(Request.Headers["If-Modified-Since"], "r", CultureInfo.InvariantCulture))
                 return new HttpResult(new byte[0], "image/png", System.Net.HttpStatusCode.NotModified);
 
-            var bytes = image(pic);
-            return new HttpResult(bytes, "image/png");
+            return new HttpResult(image(pic), "image/png");
 
         }
 
@@ -142,40 +141,40 @@ namespace FennoRel.Resource.Module.Services
             request.CropImageToCenter = crop;
             request.Id = id;
 
-            var x = new ResourcePictureDTO { ResourceId = id, LastUpdated = DateTime.Now };
+            var picture = new ResourcePictureDTO { ResourceId = id, LastUpdated = DateTime.Now };
             // Upload image
             using (MemoryStream s = new MemoryStream())
             {
                 request.RequestStream.CopyTo(s);
                 if (crop)
                 {
-                    s.Seek(0, SeekOrigin.Begin); x.Image16 = ImageHelper.CenterResizeAndGetBytes(s, 16);
-                    s.Seek(0, SeekOrigin.Begin); x.Image24 = ImageHelper.CenterResizeAndGetBytes(s, 24);
-                    s.Seek(0, SeekOrigin.Begin); x.Image36 = ImageHelper.CenterResizeAndGetBytes(s, 36);
-                    s.Seek(0, SeekOrigin.Begin); x.Image48 = ImageHelper.CenterResizeAndGetBytes(s, 48);
-                    s.Seek(0, SeekOrigin.Begin); x.Image64 = ImageHelper.CenterResizeAndGetBytes(s, 64);
-                    s.Seek(0, SeekOrigin.Begin); x.Image128 = ImageHelper.CenterResizeAndGetBytes(s, 128);
-                    s.Seek(0, SeekOrigin.Begin); x.Image256 = ImageHelper.CenterResizeAndGetBytes(s, 256);
+                    s.Seek(0, SeekOrigin.Begin); picture.Image16 = ImageHelper.CenterResizeAndGetBytes(s, 16);
+                    s.Seek(0, SeekOrigin.Begin); picture.Image24 = ImageHelper.CenterResizeAndGetBytes(s, 24);
+                    s.Seek(0, SeekOrigin.Begin); picture.Image36 = ImageHelper.CenterResizeAndGetBytes(s, 36);
+                    s.Seek(0, SeekOrigin.Begin); picture.Image48 = ImageHelper.CenterResizeAndGetBytes(s, 48);
+                    s.Seek(0, SeekOrigin.Begin); picture.Image64 = ImageHelper.CenterResizeAndGetBytes(s, 64);
+                    s.Seek(0, SeekOrigin.Begin); picture.Image128 = ImageHelper.CenterResizeAndGetBytes(s, 128);
+                    s.Seek(0, SeekOrigin.Begin); picture.Image256 = ImageHelper.CenterResizeAndGetBytes(s, 256);
                 }
                 else
                 {
-                    s.Seek(0, SeekOrigin.Begin); x.Image16 = ImageHelper.ResizeAndGetBytes(s, 16);
-                    s.Seek(0, SeekOrigin.Begin); x.Image24 = ImageHelper.ResizeAndGetBytes(s, 24);
-                    s.Seek(0, SeekOrigin.Begin); x.Image36 = ImageHelper.ResizeAndGetBytes(s, 36);
-                    s.Seek(0, SeekOrigin.Begin); x.Image48 = ImageHelper.ResizeAndGetBytes(s, 48);
-                    s.Seek(0, SeekOrigin.Begin); x.Image64 = ImageHelper.ResizeAndGetBytes(s, 64);
-                    s.Seek(0, SeekOrigin.Begin); x.Image128 = ImageHelper.ResizeAndGetBytes(s, 128);
-                    s.Seek(0, SeekOrigin.Begin); x.Image256 = ImageHelper.ResizeAndGetBytes(s, 256);
+                    s.Seek(0, SeekOrigin.Begin); picture.Image16 = ImageHelper.ResizeAndGetBytes(s, 16);
+                    s.Seek(0, SeekOrigin.Begin); picture.Image24 = ImageHelper.ResizeAndGetBytes(s, 24);
+                    s.Seek(0, SeekOrigin.Begin); picture.Image36 = ImageHelper.ResizeAndGetBytes(s, 36);
+                    s.Seek(0, SeekOrigin.Begin); picture.Image48 = ImageHelper.ResizeAndGetBytes(s, 48);
+                    s.Seek(0, SeekOrigin.Begin); picture.Image64 = ImageHelper.ResizeAndGetBytes(s, 64);
+                    s.Seek(0, SeekOrigin.Begin); picture.Image128 = ImageHelper.ResizeAndGetBytes(s, 128);
+                    s.Seek(0, SeekOrigin.Begin); picture.Image256 = ImageHelper.ResizeAndGetBytes(s, 256);
                 }
-                s.Seek(0, SeekOrigin.Begin); x.ImageOriginal = ImageHelper.ResizeAndGetBytes(s, 512);
+                s.Seek(0, SeekOrigin.Begin); picture.ImageOriginal = ImageHelper.ResizeAndGetBytes(s, 512);
                 // Save to database
                 if (Db.SqlScalar<int>(@"SELECT COUNT('') FROM ResourcePicture WHERE ResourceId = @ResourceId", new { ResourceId = id }) > 0)
                 {
-                    Db.Update<ResourcePictureDTO>(x);
+                    Db.Update<ResourcePictureDTO>(picture);
                 }
                 else
                 {
-                    Db.Insert<ResourcePictureDTO>(x, false);
+                    Db.Insert<ResourcePictureDTO>(picture, false);
                 }
             }
         }
@@ -256,9 +255,9 @@ namespace FennoRel.Resource.Module.Services
         {
             request.UserId = UserSession.UserId;
             if (!request.ResponsibleResourceId.HasValue) request.ResponsibleResourceId = UserSession.UserId;
-            var x = Db.SqlProc("ResCreateNewNewBizz", request);
-            var result = x.AddParam("NewResourceId", null, ParameterDirection.Output);
-            x.ExecuteScalar();
+            var command = Db.SqlProc("ResCreateNewNewBizz", request);
+            var result = command.AddParam("NewResourceId", null, ParameterDirection.Output);
+            command.ExecuteScalar();
             return Get(new ProspectByIdRequest { Id = (int)result.Value });
         }
         #endregion

@@ -135,8 +135,7 @@ namespace FennoRel.Resources.Module.Services
                 lastUpdated.AddMilliseconds(-lastUpdated.Millisecond).ToUniversalTime() >
                 DateTime.ParseExact(Request.Headers["If-Modified-Since"], "r", CultureInfo.InvariantCulture))
             {
-                var arr = fn(resourcePictureRow);
-                return new HttpResult(arr, "image/png");
+                return new HttpResult(fn(resourcePictureRow), "image/png");
             }
 
             return new HttpResult(new byte[0], "image/png", HttpStatusCode.NotModified);
