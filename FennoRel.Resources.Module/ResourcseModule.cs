@@ -22,7 +22,7 @@ namespace FennoRel.Resources.Module
         /// <summary>
         /// Fonts load after every plugin is registered, so the server path mapping is available.
         /// </summary>
-        public void AfterPluginsLoaded(ServiceStack.IAppHost appHost)
+        public void AfterPluginsLoaded(IAppHost appHost)
         {
             LoadFonts();
         }

@@ -343,12 +343,12 @@ namespace FennoRel.Resources.Module.Services
         public ContactDTO Put(InsertResourceContactRequest request)
         {
 
-            string fnrInitialer = Db.Scalar<string>("select dbo.GetInitials(@Name,1)", new { Name = request.Name });
+            string initials = Db.Scalar<string>("select dbo.GetInitials(@Name,1)", new { Name = request.Name });
 
             if (!request.ParentResourceId.HasValue)
                 request.ParentResourceId = UserSession.UserId;
 
-            var defBatchLanguageId = GetSystemVariable<int>("LanguageDefault");
+            var defaultLanguageId = GetSystemVariable<int>("LanguageDefault");
 
             var newId = Db.Insert(new ContactDTO
             {
@@ -357,12 +357,12 @@ namespace FennoRel.Resources.Module.Services
                 IsActive = true,
                 Email = request.Email,
                 CreateDate = DateTime.Now,
-                Initials =  fnrInitialer,
+                Initials =  initials,
                 ParentResourceId = (int)request.ParentResourceId,
                 CreateByResourceId = UserSession.UserId,
                 UpdateDate = DateTime.Now,
-                ReportLcid = defBatchLanguageId,
-                InterfaceLcid = defBatchLanguageId,
+                ReportLcid = defaultLanguageId,
+                InterfaceLcid = defaultLanguageId,
             }, true);
 
             return Get(new ResourceContactRequest { ContactId = (int)newId });
